@@ -1,0 +1,79 @@
+/*
+ * Holds the shared constants for station kind, product edition and log category as enums nested in
+ * an empty class, plus a plain record of one disk's name and space figures.
+ */
+using System.Net.NetworkInformation;
+
+namespace QuaviNex.Common
+{
+    public class SoftVersion
+    {
+        /// <summary>
+        /// Every member has an explicit value from 0 with no gaps, so a stored number keeps its
+        /// meaning even if members are reordered.
+        /// </summary>
+        public enum ClientType
+        {
+            后台管理 = 0,
+            触摸前台 = 1,
+            前台管理 = 2,
+            挂屏前台 = 3,
+            独立会员 = 4,
+            厨房划菜 = 5,
+            正常模式 = 6,
+            房台模式 = 7,
+            大厅落单 = 8,
+            钟房管理 = 9,
+            鞋吧管理 = 10,
+            排队管理 = 11,
+            客房管理 = 12
+        }
+        public enum SoftType
+        {
+            餐饮软件快餐普及版 = 0,
+            餐饮软件快餐完整版 = 1,
+            餐饮软件中餐版 = 2,
+            衣行天下大众版 = 3,
+            衣行天下专业版 = 4,
+            超市收银软件 = 5,
+            奶茶收银软件 = 6,
+            烘焙收银软件 = 7,
+            会员管理系统通用版 = 8,
+            茶楼收银软件 = 9,
+            酒吧收银软件 = 10,
+            餐饮软件美食广场版 = 11,
+            会员管理系统专业版 = 12,
+            足浴管理系统标准版 = 13,
+            美容美发管理系统专业版 = 14,
+
+        }
+        /// <summary>
+        /// Numbering starts at 1, so default(LoggerType), which is 0, matches no named category.
+        /// </summary>
+        public enum LoggerType
+        {
+            ClientLog = 1,
+            ServerHostLog = 2,
+            ScsyndataLog = 3,
+            RabbitmqLog = 4,
+            HttpRequestLog = 5,
+            AppMainScreenLog = 6
+        }
+        public SoftVersion()
+        { }
+    }
+    /// <summary>
+    /// The constructor sets nothing, so a new instance has a null name and zero for both space
+    /// counts until a caller fills them.
+    /// </summary>
+    public class HardDiskInfo
+    {
+        public string HardDiskName;
+        public long HardDiskTotalSpace;
+        public long HardDiskFreeSpace;
+        public HardDiskInfo()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,611 @@
+namespace QuaviNex.ZenrarenMemLocalServiceProxy {
+    using System;
+    
+    
+    public partial class LocalServiceClient : System.ServiceModel.ClientBase<ILocalService>, ILocalService {
+        
+        /// <summary>
+        /// Each operation is exposed three ways: a blocking call, a Begin/End pair that goes
+        /// straight to the channel, and an event-based Async method. The Async method wraps the
+        /// Begin/End pair through ClientBase.InvokeAsync, which reports back through a Completed
+        /// event.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetSiteBills(System.AsyncCallback callback, object asyncState) {
+            // Begin goes straight to the channel. Failures to send can throw here, while errors in
+            // the reply surface when End is called.
+            return base.Channel.BeginGetSiteBills(callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public SiteBillStateModel[] EndGetSiteBills(System.IAsyncResult result) {
+            // End blocks until the reply arrives if the call has not finished yet. It rethrows
+            // faults and communication errors from the call.
+            return base.Channel.EndGetSiteBills(result);
+        }
+        
+        /// <summary>
+        /// inValues is ignored here because GetSiteBills takes no arguments.
+        /// </summary>
+        private System.IAsyncResult OnBeginGetSiteBills(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return this.BeginGetSiteBills(callback, asyncState);
+        }
+        
+        /// <summary>
+        /// The reply is wrapped as element 0 of the result array. GetSiteBillsCompletedEventArgs
+        /// reads it from there.
+        /// </summary>
+        private object[] OnEndGetSiteBills(System.IAsyncResult result) {
+            SiteBillStateModel[] retVal = this.EndGetSiteBills(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        /// <summary>
+        /// This runs through the SendOrPostCallback that InvokeAsync posts to the
+        /// SynchronizationContext captured when the call was started. On a UI thread, handlers
+        /// therefore run on that thread. If no one has subscribed, the result, including any error,
+        /// is dropped silently.
+        /// </summary>
+        private void OnGetSiteBillsCompleted(object state) {
+            if ((this.GetSiteBillsCompleted != null)) {
+                // state is always the InvokeAsyncCompletedEventArgs built by ClientBase, so the
+                // cast holds. A failed call arrives with Error set instead of throwing here.
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetSiteBillsCompleted(this, new GetSiteBillsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// This overload passes a null userState, so the completed event cannot tell overlapping
+        /// calls apart. Use the userState overload when more than one call may be in flight.
+        /// </summary>
+        public void GetSiteBillsAsync() {
+            this.GetSiteBillsAsync(null);
+        }
+        
+        /// <summary>
+        /// userState is returned unchanged in the completed event's UserState and is never sent to
+        /// the service.
+        /// </summary>
+        public void GetSiteBillsAsync(object userState) {
+            // The three delegates are created on first use and then kept on the client, so later
+            // calls reuse the same instances. The checks are not locked; a race between two
+            // threads would only build equal delegates twice.
+            if ((this.onBeginGetSiteBillsDelegate == null)) {
+                this.onBeginGetSiteBillsDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginGetSiteBills);
+            }
+            if ((this.onEndGetSiteBillsDelegate == null)) {
+                this.onEndGetSiteBillsDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndGetSiteBills);
+            }
+            if ((this.onGetSiteBillsCompletedDelegate == null)) {
+                this.onGetSiteBillsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSiteBillsCompleted);
+            }
+            // inValues is null because the operation has no parameters. OnBeginGetSiteBills never
+            // reads it.
+            base.InvokeAsync(this.onBeginGetSiteBillsDelegate, null, this.onEndGetSiteBillsDelegate, this.onGetSiteBillsCompletedDelegate, userState);
+        }
+        
+        public void LockMember(SiteMemberModel siteMemberModel) {
+            base.Channel.LockMember(siteMemberModel);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginLockMember(SiteMemberModel siteMemberModel, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLockMember(siteMemberModel, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndLockMember(System.IAsyncResult result) {
+            base.Channel.EndLockMember(result);
+        }
+        
+        private System.IAsyncResult OnBeginLockMember(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            // The index 0 matches the single-element array built in LockMemberAsync.
+            SiteMemberModel siteMemberModel = ((SiteMemberModel)(inValues[0]));
+            return this.BeginLockMember(siteMemberModel, callback, asyncState);
+        }
+        
+        /// <summary>
+        /// The void operation returns null results, so the completed event gets a plain
+        /// AsyncCompletedEventArgs with no Results.
+        /// </summary>
+        private object[] OnEndLockMember(System.IAsyncResult result) {
+            this.EndLockMember(result);
+            return null;
+        }
+        
+        private void OnLockMemberCompleted(object state) {
+            if ((this.LockMemberCompleted != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                // Only error, cancellation and user state are passed on, because LockMember
+                // returns nothing.
+                this.LockMemberCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void LockMemberAsync(SiteMemberModel siteMemberModel) {
+            this.LockMemberAsync(siteMemberModel, null);
+        }
+        
+        public void LockMemberAsync(SiteMemberModel siteMemberModel, object userState) {
+            if ((this.onBeginLockMemberDelegate == null)) {
+                this.onBeginLockMemberDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginLockMember);
+            }
+            if ((this.onEndLockMemberDelegate == null)) {
+                this.onEndLockMemberDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndLockMember);
+            }
+            if ((this.onLockMemberCompletedDelegate == null)) {
+                this.onLockMemberCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLockMemberCompleted);
+            }
+            // The model is boxed into inValues[0] and cast back in OnBeginLockMember. The same
+            // instance is sent, so changes made to it before serialization take effect.
+            base.InvokeAsync(this.onBeginLockMemberDelegate, new object[] {
+                        siteMemberModel}, this.onEndLockMemberDelegate, this.onLockMemberCompletedDelegate, userState);
+        }
+        
+        /// <summary>
+        /// The station is identified by siteMac alone, while LockMember takes a whole
+        /// SiteMemberModel.
+        /// </summary>
+        public void UnlockMember(string siteMac) {
+            base.Channel.UnlockMember(siteMac);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginUnlockMember(string siteMac, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginUnlockMember(siteMac, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndUnlockMember(System.IAsyncResult result) {
+            base.Channel.EndUnlockMember(result);
+        }
+        
+        private System.IAsyncResult OnBeginUnlockMember(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            // The index 0 matches the array built in UnlockMemberAsync.
+            string siteMac = ((string)(inValues[0]));
+            return this.BeginUnlockMember(siteMac, callback, asyncState);
+        }
+        
+        private object[] OnEndUnlockMember(System.IAsyncResult result) {
+            this.EndUnlockMember(result);
+            return null;
+        }
+        
+        private void OnUnlockMemberCompleted(object state) {
+            if ((this.UnlockMemberCompleted != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.UnlockMemberCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void UnlockMemberAsync(string siteMac) {
+            this.UnlockMemberAsync(siteMac, null);
+        }
+        
+        public void UnlockMemberAsync(string siteMac, object userState) {
+            if ((this.onBeginUnlockMemberDelegate == null)) {
+                this.onBeginUnlockMemberDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginUnlockMember);
+            }
+            if ((this.onEndUnlockMemberDelegate == null)) {
+                this.onEndUnlockMemberDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndUnlockMember);
+            }
+            if ((this.onUnlockMemberCompletedDelegate == null)) {
+                this.onUnlockMemberCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUnlockMemberCompleted);
+            }
+            base.InvokeAsync(this.onBeginUnlockMemberDelegate, new object[] {
+                        siteMac}, this.onEndUnlockMemberDelegate, this.onUnlockMemberCompletedDelegate, userState);
+        }
+        
+        /// <summary>
+        /// The member's status is returned as a SiteMemberModel, so it can be handed back to
+        /// LockMember.
+        /// </summary>
+        public SiteMemberModel GetSiteMemberStatus(string memNo) {
+            return base.Channel.GetSiteMemberStatus(memNo);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetSiteMemberStatus(string memNo, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetSiteMemberStatus(memNo, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public SiteMemberModel EndGetSiteMemberStatus(System.IAsyncResult result) {
+            return base.Channel.EndGetSiteMemberStatus(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetSiteMemberStatus(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            // The index 0 matches the array built in GetSiteMemberStatusAsync.
+            string memNo = ((string)(inValues[0]));
+            return this.BeginGetSiteMemberStatus(memNo, callback, asyncState);
+        }
+        
+        private object[] OnEndGetSiteMemberStatus(System.IAsyncResult result) {
+            SiteMemberModel retVal = this.EndGetSiteMemberStatus(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        /// <summary>
+        /// GetSiteMemberStatusCompletedEventArgs takes the Results array produced by
+        /// OnEndGetSiteMemberStatus.
+        /// </summary>
+        private void OnGetSiteMemberStatusCompleted(object state) {
+            if ((this.GetSiteMemberStatusCompleted != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetSiteMemberStatusCompleted(this, new GetSiteMemberStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetSiteMemberStatusAsync(string memNo) {
+            this.GetSiteMemberStatusAsync(memNo, null);
+        }
+        
+        public void GetSiteMemberStatusAsync(string memNo, object userState) {
+            if ((this.onBeginGetSiteMemberStatusDelegate == null)) {
+                this.onBeginGetSiteMemberStatusDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginGetSiteMemberStatus);
+            }
+            if ((this.onEndGetSiteMemberStatusDelegate == null)) {
+                this.onEndGetSiteMemberStatusDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndGetSiteMemberStatus);
+            }
+            if ((this.onGetSiteMemberStatusCompletedDelegate == null)) {
+                this.onGetSiteMemberStatusCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSiteMemberStatusCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetSiteMemberStatusDelegate, new object[] {
+                        memNo}, this.onEndGetSiteMemberStatusDelegate, this.onGetSiteMemberStatusCompletedDelegate, userState);
+        }
+        
+        /// <summary>
+        /// The value is the server's clock as sent over the wire. Its DateTimeKind follows the
+        /// contract's serialization, not this machine's time zone.
+        /// </summary>
+        public System.DateTime GetServerDateTime() {
+            return base.Channel.GetServerDateTime();
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetServerDateTime(System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetServerDateTime(callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.DateTime EndGetServerDateTime(System.IAsyncResult result) {
+            return base.Channel.EndGetServerDateTime(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetServerDateTime(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return this.BeginGetServerDateTime(callback, asyncState);
+        }
+        
+        private object[] OnEndGetServerDateTime(System.IAsyncResult result) {
+            // DateTime is a value type, so it is boxed into the result array. A failed call never
+            // reaches this line, because End throws first and ClientBase records that exception as
+            // Error.
+            System.DateTime retVal = this.EndGetServerDateTime(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        /// <summary>
+        /// The Results array holds the boxed DateTime at index 0.
+        /// </summary>
+        private void OnGetServerDateTimeCompleted(object state) {
+            if ((this.GetServerDateTimeCompleted != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetServerDateTimeCompleted(this, new GetServerDateTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetServerDateTimeAsync() {
+            this.GetServerDateTimeAsync(null);
+        }
+        
+        public void GetServerDateTimeAsync(object userState) {
+            if ((this.onBeginGetServerDateTimeDelegate == null)) {
+                this.onBeginGetServerDateTimeDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginGetServerDateTime);
+            }
+            if ((this.onEndGetServerDateTimeDelegate == null)) {
+                this.onEndGetServerDateTimeDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndGetServerDateTime);
+            }
+            if ((this.onGetServerDateTimeCompletedDelegate == null)) {
+                this.onGetServerDateTimeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetServerDateTimeCompleted);
+            }
+            // The operation has no parameters, so no input array is passed.
+            base.InvokeAsync(this.onBeginGetServerDateTimeDelegate, null, this.onEndGetServerDateTimeDelegate, this.onGetServerDateTimeCompletedDelegate, userState);
+        }
+        
+        public void InitAccessGate() {
+            base.Channel.InitAccessGate();
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginInitAccessGate(System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginInitAccessGate(callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndInitAccessGate(System.IAsyncResult result) {
+            base.Channel.EndInitAccessGate(result);
+        }
+        
+        private System.IAsyncResult OnBeginInitAccessGate(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInitAccessGate(callback, asyncState);
+        }
+        
+        /// <summary>
+        /// There is no output, so null results are returned.
+        /// </summary>
+        private object[] OnEndInitAccessGate(System.IAsyncResult result) {
+            this.EndInitAccessGate(result);
+            return null;
+        }
+        
+        /// <summary>
+        /// A null check on the event lets calls run with no subscriber; any error is then lost.
+        /// </summary>
+        private void OnInitAccessGateCompleted(object state) {
+            if ((this.InitAccessGateCompleted != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.InitAccessGateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void InitAccessGateAsync() {
+            this.InitAccessGateAsync(null);
+        }
+        
+        public void InitAccessGateAsync(object userState) {
+            if ((this.onBeginInitAccessGateDelegate == null)) {
+                this.onBeginInitAccessGateDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginInitAccessGate);
+            }
+            if ((this.onEndInitAccessGateDelegate == null)) {
+                this.onEndInitAccessGateDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndInitAccessGate);
+            }
+            if ((this.onInitAccessGateCompletedDelegate == null)) {
+                this.onInitAccessGateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnInitAccessGateCompleted);
+            }
+            // InitAccessGate takes no arguments and returns nothing, so both the inputs and the
+            // results are null.
+            base.InvokeAsync(this.onBeginInitAccessGateDelegate, null, this.onEndInitAccessGateDelegate, this.onInitAccessGateCompletedDelegate, userState);
+        }
+        
+        /// <summary>
+        /// The blocking call updates the caller's errorMsg in place with whatever the service
+        /// returns.
+        /// </summary>
+        public void OpenAccessGate(string deviceNo, string gateNo, ref string errorMsg) {
+            base.Channel.OpenAccessGate(deviceNo, gateNo, ref errorMsg);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginOpenAccessGate(string deviceNo, string gateNo, ref string errorMsg, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginOpenAccessGate(deviceNo, gateNo, ref errorMsg, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndOpenAccessGate(ref string errorMsg, System.IAsyncResult result) {
+            base.Channel.EndOpenAccessGate(ref errorMsg, result);
+        }
+        
+        /// <summary>
+        /// The indexes 0 to 2 must follow the array order built in OpenAccessGateAsync: deviceNo,
+        /// gateNo, errorMsg.
+        /// </summary>
+        private System.IAsyncResult OnBeginOpenAccessGate(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string deviceNo = ((string)(inValues[0]));
+            string gateNo = ((string)(inValues[1]));
+            string errorMsg = ((string)(inValues[2]));
+            return this.BeginOpenAccessGate(deviceNo, gateNo, ref errorMsg, callback, asyncState);
+        }
+        
+        /// <summary>
+        /// The void operation still returns a one-element array because the ref errorMsg is its
+        /// only output. OpenAccessGateCompletedEventArgs is built from this array.
+        /// </summary>
+        private object[] OnEndOpenAccessGate(System.IAsyncResult result) {
+            // This starts as null and receives the reply's errorMsg from End.
+            string errorMsg = this.GetDefaultValueForInitialization<string>();
+            this.EndOpenAccessGate(ref errorMsg, result);
+            return new object[] {
+                    errorMsg};
+        }
+        
+        private void OnOpenAccessGateCompleted(object state) {
+            if ((this.OpenAccessGateCompleted != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.OpenAccessGateCompleted(this, new OpenAccessGateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// errorMsg is taken by value, so the caller's string is not changed. The server's error
+        /// text comes back only in the Results passed to OpenAccessGateCompleted.
+        /// </summary>
+        public void OpenAccessGateAsync(string deviceNo, string gateNo, string errorMsg) {
+            this.OpenAccessGateAsync(deviceNo, gateNo, errorMsg, null);
+        }
+        
+        public void OpenAccessGateAsync(string deviceNo, string gateNo, string errorMsg, object userState) {
+            if ((this.onBeginOpenAccessGateDelegate == null)) {
+                this.onBeginOpenAccessGateDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginOpenAccessGate);
+            }
+            if ((this.onEndOpenAccessGateDelegate == null)) {
+                this.onEndOpenAccessGateDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndOpenAccessGate);
+            }
+            if ((this.onOpenAccessGateCompletedDelegate == null)) {
+                this.onOpenAccessGateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOpenAccessGateCompleted);
+            }
+            base.InvokeAsync(this.onBeginOpenAccessGateDelegate, new object[] {
+                        deviceNo,
+                        gateNo,
+                        errorMsg}, this.onEndOpenAccessGateDelegate, this.onOpenAccessGateCompletedDelegate, userState);
+        }
+        
+        /// <summary>
+        /// operateType is passed through unchanged. Its meaning is set by the service, not by this
+        /// client.
+        /// </summary>
+        public void ManualOperateGate(string deviceNo, string gateNo, int operateType, ref string errorMsg) {
+            base.Channel.ManualOperateGate(deviceNo, gateNo, operateType, ref errorMsg);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginManualOperateGate(string deviceNo, string gateNo, int operateType, ref string errorMsg, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginManualOperateGate(deviceNo, gateNo, operateType, ref errorMsg, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndManualOperateGate(ref string errorMsg, System.IAsyncResult result) {
+            base.Channel.EndManualOperateGate(ref errorMsg, result);
+        }
+        
+        /// <summary>
+        /// The indexes 0 to 3 must match the order of the array built in ManualOperateGateAsync:
+        /// deviceNo, gateNo, operateType, errorMsg.
+        /// </summary>
+        private System.IAsyncResult OnBeginManualOperateGate(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string deviceNo = ((string)(inValues[0]));
+            string gateNo = ((string)(inValues[1]));
+            // This is an unboxing cast, so inValues[2] must be a boxed int. ManualOperateGateAsync
+            // guarantees that by passing operateType, an int parameter.
+            int operateType = ((int)(inValues[2]));
+            string errorMsg = ((string)(inValues[3]));
+            return this.BeginManualOperateGate(deviceNo, gateNo, operateType, ref errorMsg, callback, asyncState);
+        }
+        
+        /// <summary>
+        /// The one-element array holds the ref errorMsg, the only output of this void operation.
+        /// Its position must stay the same as what ManualOperateGateCompletedEventArgs reads.
+        /// </summary>
+        private object[] OnEndManualOperateGate(System.IAsyncResult result) {
+            // This starts as null and receives the reply's errorMsg from End.
+            string errorMsg = this.GetDefaultValueForInitialization<string>();
+            this.EndManualOperateGate(ref errorMsg, result);
+            return new object[] {
+                    errorMsg};
+        }
+        
+        private void OnManualOperateGateCompleted(object state) {
+            if ((this.ManualOperateGateCompleted != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.ManualOperateGateCompleted(this, new ManualOperateGateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// errorMsg is taken by value, so the caller's string is not changed. The server's error
+        /// text comes back only in the Results passed to ManualOperateGateCompleted.
+        /// </summary>
+        public void ManualOperateGateAsync(string deviceNo, string gateNo, int operateType, string errorMsg) {
+            this.ManualOperateGateAsync(deviceNo, gateNo, operateType, errorMsg, null);
+        }
+        
+        public void ManualOperateGateAsync(string deviceNo, string gateNo, int operateType, string errorMsg, object userState) {
+            if ((this.onBeginManualOperateGateDelegate == null)) {
+                this.onBeginManualOperateGateDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginManualOperateGate);
+            }
+            if ((this.onEndManualOperateGateDelegate == null)) {
+                this.onEndManualOperateGateDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndManualOperateGate);
+            }
+            if ((this.onManualOperateGateCompletedDelegate == null)) {
+                this.onManualOperateGateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnManualOperateGateCompleted);
+            }
+            base.InvokeAsync(this.onBeginManualOperateGateDelegate, new object[] {
+                        deviceNo,
+                        gateNo,
+                        operateType,
+                        errorMsg}, this.onEndManualOperateGateDelegate, this.onManualOperateGateCompletedDelegate, userState);
+        }
+        
+        /// <summary>
+        /// The returned QR data and errorMsg both come from a single reply. errorMsg is meant to be
+        /// checked alongside the return value.
+        /// </summary>
+        public string MakeAccessGateQrData(string card, ref string errorMsg) {
+            return base.Channel.MakeAccessGateQrData(card, ref errorMsg);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginMakeAccessGateQrData(string card, ref string errorMsg, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginMakeAccessGateQrData(card, ref errorMsg, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string EndMakeAccessGateQrData(ref string errorMsg, System.IAsyncResult result) {
+            return base.Channel.EndMakeAccessGateQrData(ref errorMsg, result);
+        }
+        
+        /// <summary>
+        /// Index 0 is card and index 1 is errorMsg, matching the array built in
+        /// MakeAccessGateQrDataAsync.
+        /// </summary>
+        private System.IAsyncResult OnBeginMakeAccessGateQrData(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string card = ((string)(inValues[0]));
+            // errorMsg is copied into a local so it can be passed by ref. Anything written to this
+            // local during Begin is discarded; only the value produced by End reaches the caller.
+            string errorMsg = ((string)(inValues[1]));
+            return this.BeginMakeAccessGateQrData(card, ref errorMsg, callback, asyncState);
+        }
+        
+        /// <summary>
+        /// The array order matters: the ref value errorMsg goes first and the return value second.
+        /// Whatever reads e.Results for this operation relies on that order, so swapping the two
+        /// entries would hand the QR data back as the error text and the error text back as the QR
+        /// data.
+        /// </summary>
+        private object[] OnEndMakeAccessGateQrData(System.IAsyncResult result) {
+            // This starts as the default for string, which is null. EndMakeAccessGateQrData then
+            // overwrites it with the errorMsg value carried in the reply.
+            string errorMsg = this.GetDefaultValueForInitialization<string>();
+            string retVal = this.EndMakeAccessGateQrData(ref errorMsg, result);
+            return new object[] {
+                    errorMsg,
+                    retVal};
+        }
+        
+        /// <summary>
+        /// Results holds errorMsg at index 0 and the QR data at index 1, as arranged in
+        /// OnEndMakeAccessGateQrData.
+        /// </summary>
+        private void OnMakeAccessGateQrDataCompleted(object state) {
+            if ((this.MakeAccessGateQrDataCompleted != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.MakeAccessGateQrDataCompleted(this, new MakeAccessGateQrDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// errorMsg is taken by value here, unlike in the blocking overload. The caller's variable
+        /// is never updated; the returned message arrives only through the Results of
+        /// MakeAccessGateQrDataCompleted.
+        /// </summary>
+        public void MakeAccessGateQrDataAsync(string card, string errorMsg) {
+            this.MakeAccessGateQrDataAsync(card, errorMsg, null);
+        }
+        
+        public void MakeAccessGateQrDataAsync(string card, string errorMsg, object userState) {
+            if ((this.onBeginMakeAccessGateQrDataDelegate == null)) {
+                this.onBeginMakeAccessGateQrDataDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginMakeAccessGateQrData);
+            }
+            if ((this.onEndMakeAccessGateQrDataDelegate == null)) {
+                this.onEndMakeAccessGateQrDataDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndMakeAccessGateQrData);
+            }
+            if ((this.onMakeAccessGateQrDataCompletedDelegate == null)) {
+                this.onMakeAccessGateQrDataCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnMakeAccessGateQrDataCompleted);
+            }
+            base.InvokeAsync(this.onBeginMakeAccessGateQrDataDelegate, new object[] {
+                        card,
+                        errorMsg}, this.onEndMakeAccessGateQrDataDelegate, this.onMakeAccessGateQrDataCompletedDelegate, userState);
+        }
+        
+        /// <summary>
+        /// OperateLightsDevice is offered only as a blocking call in this class; no Begin/End or
+        /// Async wrappers appear alongside it.
+        /// </summary>
+        public void OperateLightsDevice(string deviceNo, string switchNo, bool isOpenLight) {
+            base.Channel.OperateLightsDevice(deviceNo, switchNo, isOpenLight);
+        }
+    }
+}
