@@ -9,7 +9,7 @@
  */
 using System;
 using System.IO;
-using QuaviNex.Common.SoftVersion;
+using static QuaviNex.Common.SoftVersion;
 
 namespace QuaviNex.Log
 {
@@ -90,7 +90,7 @@ namespace QuaviNex.Log
         /// <param name="t"></param>
         /// <param name="msg"></param>
         /// <param name="ex"></param>
-        public static void WriteWarningLog(Type t, string msg, Exception ex)
+        public static void WriteWarningLog(Type t, string msg, Exception ex = null)
         {
 
             currLogger = GetLogInstance(t);
@@ -110,7 +110,7 @@ namespace QuaviNex.Log
         /// <param name="t"></param>
         /// <param name="msg"></param>
         /// <param name="ex"></param>
-        public static void WriteErrorLog(Type t, string msg, Exception ex)
+        public static void WriteErrorLog(Type t, string msg, Exception ex = null)
         {
             currLogger = GetLogInstance(t);
             if (currLogger != null)

@@ -1,0 +1,39 @@
+#!/usr/bin/env bash
+# Installs what QuaviNex needs on Debian, builds the library, its stand-ins, the tests and the example.
+#   bash build.sh test      builds, then runs every test under Mono and Xvfb
+#   bash build.sh example   builds, then starts the example program
+set -euo pipefail
+cd "$(dirname "$0")"
+root=$PWD
+
+packages="mono-complete xvfb xauth locales gcc"
+missing=$(for p in $packages; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
+if [ -n "$missing" ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
+fi
+locale -a 2>/dev/null | grep -qi '^zh_CN\.gb2312$' || localedef -i zh_CN -f GB2312 zh_CN.GB2312
+
+dotnet build tests/QuaviNex.Tests -nologo -v q -clp:NoSummary
+dotnet build example -nologo -v q -clp:NoSummary
+tests=$root/tests/QuaviNex.Tests/bin/Debug/net48
+example=$root/example/bin/Debug/net48
+# The product ran on Chinese Windows: Encoding.Default is GB2312 there, and paths are written with backslashes.
+export LANG=zh_CN.GB2312 MONO_IOMAP=all
+
+case "${1:-}" in
+  test)
+    # The runner is put beside the tests, so that Application.StartupPath and the App.config are the tests' own.
+    cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$tests/"
+    cp "$tests/QuaviNex.Tests.dll.config" "$tests/xunit.console.exe.config"
+    cd "$tests"
+    status=0
+    xvfb-run -a mono xunit.console.exe QuaviNex.Tests.dll -noappdomain -parallel none -xml results.xml || status=$?
+    grep -o '<assembly [^>]*' results.xml | sed -E 's/.* passed="([0-9]+)" failed="([0-9]+)".*/\1 passed, \2 failed/'
+    exit $status
+    ;;
+  example)
+    cd "$example"
+    xvfb-run -a mono QuaviNex.Example.exe
+    ;;
+esac
