@@ -1,0 +1,9 @@
+namespace QuaviNex.Interfaces
+{
+    /// <summary>
+    /// Identifies a module (IModuleBase.ModuleID).
+    /// </summary>
+    public class ModuleID
+    {
+    }
+}
