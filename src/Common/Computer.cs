@@ -460,7 +460,7 @@ namespace QuaviNex.Common
             Dictionary<string, object> dict = null;
             try
             {
-                var url = "http://pv.sohu.com/cityjson?ie=utf-8";
+                var url = System.Configuration.ConfigurationManager.AppSettings["IpInfoUrl"] ?? "http://pv.sohu.com/cityjson?ie=utf-8";
                 var myWebClient = new WebClient();
                 myWebClient.Encoding = Encoding.Default;
                 // UploadString sends a POST with an empty body. The response decoding uses the

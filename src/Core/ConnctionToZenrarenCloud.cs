@@ -27,8 +27,8 @@ namespace QuaviNex.Core
         /// </summary>
         static ZenrarenCloudConnectionManager()
         {
-            HTTP_PREFIX = "https://";
-            BASE_URL = "203.0.113.10";
+            HTTP_PREFIX = System.Configuration.ConfigurationManager.AppSettings["CloudHttpPrefix"] ?? "https://";
+            BASE_URL = System.Configuration.ConfigurationManager.AppSettings["CloudBaseUrl"] ?? "203.0.113.10";
             API_PATH = "/zenraren/";
 
         }
@@ -140,7 +140,7 @@ namespace QuaviNex.Core
             bool bsuccessResult = false;
             msg = "";
 
-            String baseurl = "https://feedback.example/";
+            String baseurl = System.Configuration.ConfigurationManager.AppSettings["FeedbackBaseUrl"] ?? "https://feedback.example/";
 
             string requestUrl = string.Format("{0}{1}", baseurl, "commitUserFeedback");
 

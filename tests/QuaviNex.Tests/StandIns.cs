@@ -1,0 +1,32 @@
+using QuaviNex.Stubs;
+
+namespace QuaviNex.Tests
+{
+    /// <summary>
+    /// The stand-in servers at the addresses that the tests' App.config names.
+    /// </summary>
+    static class StandIns
+    {
+        public const string StoppedDogId = "DOG-STOPPED";
+        static CloudServer cloud;
+
+        public static CloudServer Cloud
+        {
+            get
+            {
+                if (cloud == null)
+                {
+                    cloud = new CloudServer(18931, new[] { StoppedDogId });
+                    cloud.Start();
+                }
+                return cloud;
+            }
+        }
+
+        public static void StopCloud()
+        {
+            Cloud.Stop();
+            cloud = null;
+        }
+    }
+}
