@@ -14,6 +14,10 @@ if [ -n "$missing" ]; then
 fi
 locale -a 2>/dev/null | grep -qi '^zh_CN\.gb2312$' || localedef -i zh_CN -f GB2312 zh_CN.GB2312
 
+# The native stand-ins (stubs/native) that QuaviNex.dll.config maps the Windows libraries to.
+for c in stubs/native/*.c; do
+  gcc -shared -fPIC -O2 -Wall -o "stubs/native/lib$(basename "$c" .c)-standin.so" "$c"
+done
 dotnet build tests/QuaviNex.Tests -nologo -v q -clp:NoSummary
 dotnet build example -nologo -v q -clp:NoSummary
 tests=$root/tests/QuaviNex.Tests/bin/Debug/net48
