@@ -47,11 +47,11 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         private void OnStartCheckWebSystemStatusCompleted(object state) {
             // With no handler subscribed the outcome is dropped, including any error, because
             // nothing else observes the result of an asynchronous call.
-            if ((this.LmcVGAGYeU != null)) {
+            if ((this.startCheckWebSystemStatusCompleted != null)) {
                 // The state object posted by InvokeAsync is always its completed-event args, so
                 // this cast holds as long as the method is only reached through that call.
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.LmcVGAGYeU(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.startCheckWebSystemStatusCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -116,11 +116,11 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetServerDeviceInfoCompleted(object state) {
             // Without a subscriber the server info and any fault are discarded.
-            if ((this.IFRVu4TZA1 != null)) {
+            if ((this.getServerDeviceInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, error, cancellation and user state are copied into the typed event args
                 // so a handler can read the returned ServerInfo.
-                this.IFRVu4TZA1(this, new GetServerDeviceInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getServerDeviceInfoCompleted(this, new GetServerDeviceInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -180,9 +180,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnStartVendingMachineServiceCompleted(object state) {
             // Without a subscriber any fault from starting the service is discarded.
-            if ((this.L8WVz6sWyh != null)) {
+            if ((this.startVendingMachineServiceCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.L8WVz6sWyh(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.startVendingMachineServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -141,9 +141,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnGetLicenseCompleted(object state) {
-            if ((this.getLicenseCompleted != null)) {
+            if ((this.GetLicenseCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.getLicenseCompleted(this, new GetLicenseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetLicenseCompleted(this, new GetLicenseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnClearAllStationCompleted(object state) {
-            if ((this.clearAllStationCompleted != null)) {
+            if ((this.ClearAllStationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.clearAllStationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ClearAllStationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -254,9 +254,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnLoginServerCompleted(object state) {
-            if ((this.loginServerCompleted != null)) {
+            if ((this.b8SVMnKOYD != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.loginServerCompleted(this, new LoginServerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.b8SVMnKOYD(this, new LoginServerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -311,9 +311,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnLogoutServerCompleted(object state) {
-            if ((this.logoutServerCompleted != null)) {
+            if ((this.aU2VVHIhrs != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.logoutServerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.aU2VVHIhrs(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -369,9 +369,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnKeepLiveToServerCompleted(object state) {
-            if ((this.keepLiveToServerCompleted != null)) {
+            if ((this.IMIVcJRZjN != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.keepLiveToServerCompleted(this, new KeepLiveToServerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.IMIVcJRZjN(this, new KeepLiveToServerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -426,9 +426,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnGetOnlineClientCompleted(object state) {
-            if ((this.getOnlineClientCompleted != null)) {
+            if ((this.BMLVNdVA2N != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.getOnlineClientCompleted(this, new GetOnlineClientCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.BMLVNdVA2N(this, new GetOnlineClientCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnAddShopToZenrarenCloudCompleted(object state) {
-            if ((this.addShopToZenrarenCloudCompleted != null)) {
+            if ((this.V57VIX8RcC != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.addShopToZenrarenCloudCompleted(this, new AddShopToZenrarenCloudCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.V57VIX8RcC(this, new AddShopToZenrarenCloudCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -7,10 +7,10 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
             // The three delegates are created on first use and cached in fields so later calls
             // reuse them instead of allocating new delegates per call.
             if ((this.onBeginGetServerWordUserSortDelegate == null)) {
-                this.onBeginGetServerWordUserSortDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginGetServerWordUserSort);
+                this.onBeginGetServerWordUserSortDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.Begin_GetServerWordUserSort);
             }
             if ((this.onEndGetServerWordUserSortDelegate == null)) {
-                this.onEndGetServerWordUserSortDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndGetServerWordUserSort);
+                this.onEndGetServerWordUserSortDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.End_GetServerWordUserSort);
             }
             if ((this.onGetServerWordUserSortCompletedDelegate == null)) {
                 this.onGetServerWordUserSortCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetServerWordUserSortCompleted);
@@ -65,12 +65,12 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
             // With no subscriber the result is dropped silently, including any error the call
             // raised, so a caller that needs to see failures must subscribe before starting the
             // call.
-            if ((this.GetNextWordUserCompleted != null)) {
+            if ((this.aDpVLXZcWh != null)) {
                 // The state passed by ClientBase is always its InvokeAsyncCompletedEventArgs,
                 // holding the results array from the OnEnd method plus error, cancellation and
                 // user state.
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetNextWordUserCompleted(this, new GetNextWordUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.aDpVLXZcWh(this, new GetNextWordUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -138,9 +138,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnSetWordUserBellCompleted(object state) {
             // With no subscriber any error from the call is dropped silently.
-            if ((this.SetWordUserBellCompleted != null)) {
+            if ((this.Ln5VRtUyZh != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SetWordUserBellCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.Ln5VRtUyZh(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -18,7 +18,7 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
                 this.EndDownWelcomOperationDelegate = new System.ServiceModel.ClientBase<QuaviNex.ZenrarenMemLocalServiceProxy.ILocalService>.EndOperationDelegate(this.OnEndDownWelcom);
             }
             if ((this.onDownWelcomCompletedDelegate == null)) {
-                this.onDownWelcomCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDownWelcomCompletedAsync);
+                this.onDownWelcomCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDownWelcomCompleted);
             }
             // InvokeAsync runs the begin/end pair and posts the completion callback through the
             // synchronization context captured at the call, so on a UI thread the Completed event

@@ -116,11 +116,11 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnLockMemberCompleted(object state) {
-            if ((this.LockMemberCompleted != null)) {
+            if ((this.uRCV3yMhj6 != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
                 // Only error, cancellation and user state are passed on, because LockMember
                 // returns nothing.
-                this.LockMemberCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.uRCV3yMhj6(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnUnlockMemberCompleted(object state) {
-            if ((this.UnlockMemberCompleted != null)) {
+            if ((this.bqFV8IwcVw != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UnlockMemberCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bqFV8IwcVw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         /// OnEndGetSiteMemberStatus.
         /// </summary>
         private void OnGetSiteMemberStatusCompleted(object state) {
-            if ((this.GetSiteMemberStatusCompleted != null)) {
+            if ((this.d7KVSbfhkr != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetSiteMemberStatusCompleted(this, new GetSiteMemberStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.d7KVSbfhkr(this, new GetSiteMemberStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         /// The Results array holds the boxed DateTime at index 0.
         /// </summary>
         private void OnGetServerDateTimeCompleted(object state) {
-            if ((this.GetServerDateTimeCompleted != null)) {
+            if ((this.cE3VnFyQi9 != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetServerDateTimeCompleted(this, new GetServerDateTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cE3VnFyQi9(this, new GetServerDateTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         /// A null check on the event lets calls run with no subscriber; any error is then lost.
         /// </summary>
         private void OnInitAccessGateCompleted(object state) {
-            if ((this.InitAccessGateCompleted != null)) {
+            if ((this.U8FVjTJaJ7 != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.InitAccessGateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.U8FVjTJaJ7(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -413,9 +413,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnOpenAccessGateCompleted(object state) {
-            if ((this.OpenAccessGateCompleted != null)) {
+            if ((this.QQWV28grUd != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.OpenAccessGateCompleted(this, new OpenAccessGateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.QQWV28grUd(this, new OpenAccessGateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnManualOperateGateCompleted(object state) {
-            if ((this.ManualOperateGateCompleted != null)) {
+            if ((this.CgTVwYlH8I != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ManualOperateGateCompleted(this, new ManualOperateGateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgTVwYlH8I(this, new ManualOperateGateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -570,9 +570,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         /// OnEndMakeAccessGateQrData.
         /// </summary>
         private void OnMakeAccessGateQrDataCompleted(object state) {
-            if ((this.MakeAccessGateQrDataCompleted != null)) {
+            if ((this.bQEVtSmWLC != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.MakeAccessGateQrDataCompleted(this, new MakeAccessGateQrDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bQEVtSmWLC(this, new MakeAccessGateQrDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -600,12 +600,489 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
                         errorMsg}, this.onEndMakeAccessGateQrDataDelegate, this.onMakeAccessGateQrDataCompletedDelegate, userState);
         }
         
-        /// <summary>
-        /// OperateLightsDevice is offered only as a blocking call in this class; no Begin/End or
-        /// Async wrappers appear alongside it.
-        /// </summary>
         public void OperateLightsDevice(string deviceNo, string switchNo, bool isOpenLight) {
             base.Channel.OperateLightsDevice(deviceNo, switchNo, isOpenLight);
+        }
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginOperateLightsDeviceDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndOperateLightsDeviceDelegate;
+        
+        private System.Threading.SendOrPostCallback onOperateLightsDeviceCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginSetBussinessTimeDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndSetBussinessTimeDelegate;
+        
+        private System.Threading.SendOrPostCallback onSetBussinessTimeCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginInitAudoDeviceDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndInitAudoDeviceDelegate;
+        
+        private System.Threading.SendOrPostCallback onInitAudoDeviceCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginSendAudioDeviceDataDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndSendAudioDeviceDataDelegate;
+        
+        private System.Threading.SendOrPostCallback onSendAudioDeviceDataCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginSetDataUpdateStatusDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndSetDataUpdateStatusDelegate;
+        
+        private System.Threading.SendOrPostCallback onSetDataUpdateStatusCompletedDelegate;
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginOperateLightsDevice(string deviceNo, string switchNo, bool isOpenLight, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginOperateLightsDevice(deviceNo, switchNo, isOpenLight, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndOperateLightsDevice(System.IAsyncResult result) {
+            base.Channel.EndOperateLightsDevice(result);
+        }
+        
+        private System.IAsyncResult OnBeginOperateLightsDevice(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string deviceNo = ((string)(inValues[0]));
+            string switchNo = ((string)(inValues[1]));
+            bool isOpenLight = ((bool)(inValues[2]));
+            return this.BeginOperateLightsDevice(deviceNo, switchNo, isOpenLight, callback, asyncState);
+        }
+        
+        private object[] OnEndOperateLightsDevice(System.IAsyncResult result) {
+            this.EndOperateLightsDevice(result);
+            return null;
+        }
+        
+        private void OnOperateLightsDeviceCompleted(object state) {
+            if ((this.FJ9VdT0Ws4 != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.FJ9VdT0Ws4(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void OperateLightsDeviceAsync(string deviceNo, string switchNo, bool isOpenLight) {
+            this.OperateLightsDeviceAsync(deviceNo, switchNo, isOpenLight, null);
+        }
+        
+        public void OperateLightsDeviceAsync(string deviceNo, string switchNo, bool isOpenLight, object userState) {
+            if ((this.onBeginOperateLightsDeviceDelegate == null)) {
+                this.onBeginOperateLightsDeviceDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginOperateLightsDevice);
+            }
+            if ((this.onEndOperateLightsDeviceDelegate == null)) {
+                this.onEndOperateLightsDeviceDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndOperateLightsDevice);
+            }
+            if ((this.onOperateLightsDeviceCompletedDelegate == null)) {
+                this.onOperateLightsDeviceCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOperateLightsDeviceCompleted);
+            }
+            base.InvokeAsync(this.onBeginOperateLightsDeviceDelegate, new object[] {
+                        deviceNo,
+                        switchNo,
+                        isOpenLight}, this.onEndOperateLightsDeviceDelegate, this.onOperateLightsDeviceCompletedDelegate, userState);
+        }
+        
+        public void SetBussinessTime(string startTime, string endTime) {
+            base.Channel.SetBussinessTime(startTime, endTime);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSetBussinessTime(string startTime, string endTime, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSetBussinessTime(startTime, endTime, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndSetBussinessTime(System.IAsyncResult result) {
+            base.Channel.EndSetBussinessTime(result);
+        }
+        
+        private System.IAsyncResult OnBeginSetBussinessTime(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string startTime = ((string)(inValues[0]));
+            string endTime = ((string)(inValues[1]));
+            return this.BeginSetBussinessTime(startTime, endTime, callback, asyncState);
+        }
+        
+        private object[] OnEndSetBussinessTime(System.IAsyncResult result) {
+            this.EndSetBussinessTime(result);
+            return null;
+        }
+        
+        private void OnSetBussinessTimeCompleted(object state) {
+            if ((this.DBRVHyFITd != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.DBRVHyFITd(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SetBussinessTimeAsync(string startTime, string endTime) {
+            this.SetBussinessTimeAsync(startTime, endTime, null);
+        }
+        
+        public void SetBussinessTimeAsync(string startTime, string endTime, object userState) {
+            if ((this.onBeginSetBussinessTimeDelegate == null)) {
+                this.onBeginSetBussinessTimeDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginSetBussinessTime);
+            }
+            if ((this.onEndSetBussinessTimeDelegate == null)) {
+                this.onEndSetBussinessTimeDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndSetBussinessTime);
+            }
+            if ((this.onSetBussinessTimeCompletedDelegate == null)) {
+                this.onSetBussinessTimeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetBussinessTimeCompleted);
+            }
+            base.InvokeAsync(this.onBeginSetBussinessTimeDelegate, new object[] {
+                        startTime,
+                        endTime}, this.onEndSetBussinessTimeDelegate, this.onSetBussinessTimeCompletedDelegate, userState);
+        }
+        
+        public System.Collections.Generic.Dictionary<int, decimal> GetGoodsInventory(int[] goods) {
+            return base.Channel.GetGoodsInventory(goods);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetGoodsInventory(int[] goods, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetGoodsInventory(goods, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.Collections.Generic.Dictionary<int, decimal> EndGetGoodsInventory(System.IAsyncResult result) {
+            return base.Channel.EndGetGoodsInventory(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetGoodsInventory(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            int[] goods = ((int[])(inValues[0]));
+            return this.BeginGetGoodsInventory(goods, callback, asyncState);
+        }
+        
+        private object[] OnEndGetGoodsInventory(System.IAsyncResult result) {
+            System.Collections.Generic.Dictionary<int, decimal> retVal = this.EndGetGoodsInventory(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetGoodsInventoryCompleted(object state) {
+            if ((this.jg2VO9Rg1M != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.jg2VO9Rg1M(this, new GetGoodsInventoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetGoodsInventoryAsync(int[] goods) {
+            this.GetGoodsInventoryAsync(goods, null);
+        }
+        
+        public void GetGoodsInventoryAsync(int[] goods, object userState) {
+            if ((this.onBeginGetGoodsInventoryDelegate == null)) {
+                this.onBeginGetGoodsInventoryDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginGetGoodsInventory);
+            }
+            if ((this.onEndGetGoodsInventoryDelegate == null)) {
+                this.onEndGetGoodsInventoryDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndGetGoodsInventory);
+            }
+            if ((this.onGetGoodsInventoryCompletedDelegate == null)) {
+                this.onGetGoodsInventoryCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetGoodsInventoryCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetGoodsInventoryDelegate, new object[] {
+                        goods}, this.onEndGetGoodsInventoryDelegate, this.onGetGoodsInventoryCompletedDelegate, userState);
+        }
+        
+        public void InitAudoDevice() {
+            base.Channel.InitAudoDevice();
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginInitAudoDevice(System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginInitAudoDevice(callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndInitAudoDevice(System.IAsyncResult result) {
+            base.Channel.EndInitAudoDevice(result);
+        }
+        
+        private System.IAsyncResult OnBeginInitAudoDevice(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInitAudoDevice(callback, asyncState);
+        }
+        
+        private object[] OnEndInitAudoDevice(System.IAsyncResult result) {
+            this.EndInitAudoDevice(result);
+            return null;
+        }
+        
+        private void OnInitAudoDeviceCompleted(object state) {
+            if ((this.PiCVE76E7V != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.PiCVE76E7V(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void InitAudoDeviceAsync() {
+            this.InitAudoDeviceAsync(null);
+        }
+        
+        public void InitAudoDeviceAsync(object userState) {
+            if ((this.onBeginInitAudoDeviceDelegate == null)) {
+                this.onBeginInitAudoDeviceDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginInitAudoDevice);
+            }
+            if ((this.onEndInitAudoDeviceDelegate == null)) {
+                this.onEndInitAudoDeviceDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndInitAudoDevice);
+            }
+            if ((this.onInitAudoDeviceCompletedDelegate == null)) {
+                this.onInitAudoDeviceCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnInitAudoDeviceCompleted);
+            }
+            base.InvokeAsync(this.onBeginInitAudoDeviceDelegate, null, this.onEndInitAudoDeviceDelegate, this.onInitAudoDeviceCompletedDelegate, userState);
+        }
+        
+        public void SendAudioDeviceData(AudioDeviceTask audioDeviceModel) {
+            base.Channel.SendAudioDeviceData(audioDeviceModel);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSendAudioDeviceData(AudioDeviceTask audioDeviceModel, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSendAudioDeviceData(audioDeviceModel, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndSendAudioDeviceData(System.IAsyncResult result) {
+            base.Channel.EndSendAudioDeviceData(result);
+        }
+        
+        private System.IAsyncResult OnBeginSendAudioDeviceData(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            AudioDeviceTask audioDeviceModel = ((AudioDeviceTask)(inValues[0]));
+            return this.BeginSendAudioDeviceData(audioDeviceModel, callback, asyncState);
+        }
+        
+        private object[] OnEndSendAudioDeviceData(System.IAsyncResult result) {
+            this.EndSendAudioDeviceData(result);
+            return null;
+        }
+        
+        private void OnSendAudioDeviceDataCompleted(object state) {
+            if ((this.jZ7V5EincY != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.jZ7V5EincY(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SendAudioDeviceDataAsync(AudioDeviceTask audioDeviceModel) {
+            this.SendAudioDeviceDataAsync(audioDeviceModel, null);
+        }
+        
+        public void SendAudioDeviceDataAsync(AudioDeviceTask audioDeviceModel, object userState) {
+            if ((this.onBeginSendAudioDeviceDataDelegate == null)) {
+                this.onBeginSendAudioDeviceDataDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginSendAudioDeviceData);
+            }
+            if ((this.onEndSendAudioDeviceDataDelegate == null)) {
+                this.onEndSendAudioDeviceDataDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndSendAudioDeviceData);
+            }
+            if ((this.onSendAudioDeviceDataCompletedDelegate == null)) {
+                this.onSendAudioDeviceDataCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSendAudioDeviceDataCompleted);
+            }
+            base.InvokeAsync(this.onBeginSendAudioDeviceDataDelegate, new object[] {
+                        audioDeviceModel}, this.onEndSendAudioDeviceDataDelegate, this.onSendAudioDeviceDataCompletedDelegate, userState);
+        }
+        
+        public bool GetAudioDeviceOnLineState(AudioDevice audioDevice) {
+            return base.Channel.GetAudioDeviceOnLineState(audioDevice);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetAudioDeviceOnLineState(AudioDevice audioDevice, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetAudioDeviceOnLineState(audioDevice, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool EndGetAudioDeviceOnLineState(System.IAsyncResult result) {
+            return base.Channel.EndGetAudioDeviceOnLineState(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetAudioDeviceOnLineState(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            AudioDevice audioDevice = ((AudioDevice)(inValues[0]));
+            return this.BeginGetAudioDeviceOnLineState(audioDevice, callback, asyncState);
+        }
+        
+        private object[] OnEndGetAudioDeviceOnLineState(System.IAsyncResult result) {
+            bool retVal = this.EndGetAudioDeviceOnLineState(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetAudioDeviceOnLineStateCompleted(object state) {
+            if ((this.l81VUcMfXN != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.l81VUcMfXN(this, new GetAudioDeviceOnLineStateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetAudioDeviceOnLineStateAsync(AudioDevice audioDevice) {
+            this.GetAudioDeviceOnLineStateAsync(audioDevice, null);
+        }
+        
+        public void GetAudioDeviceOnLineStateAsync(AudioDevice audioDevice, object userState) {
+            if ((this.onBeginGetAudioDeviceOnLineStateDelegate == null)) {
+                this.onBeginGetAudioDeviceOnLineStateDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginGetAudioDeviceOnLineState);
+            }
+            if ((this.onEndGetAudioDeviceOnLineStateDelegate == null)) {
+                this.onEndGetAudioDeviceOnLineStateDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndGetAudioDeviceOnLineState);
+            }
+            if ((this.onGetAudioDeviceOnLineStateCompletedDelegate == null)) {
+                this.onGetAudioDeviceOnLineStateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAudioDeviceOnLineStateCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetAudioDeviceOnLineStateDelegate, new object[] {
+                        audioDevice}, this.onEndGetAudioDeviceOnLineStateDelegate, this.onGetAudioDeviceOnLineStateCompletedDelegate, userState);
+        }
+        
+        public System.Collections.Generic.Dictionary<string, bool> GetAllAudoDeviceState(AudioDevice[] audioDevices) {
+            return base.Channel.GetAllAudoDeviceState(audioDevices);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetAllAudoDeviceState(AudioDevice[] audioDevices, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetAllAudoDeviceState(audioDevices, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.Collections.Generic.Dictionary<string, bool> EndGetAllAudoDeviceState(System.IAsyncResult result) {
+            return base.Channel.EndGetAllAudoDeviceState(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetAllAudoDeviceState(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            AudioDevice[] audioDevices = ((AudioDevice[])(inValues[0]));
+            return this.BeginGetAllAudoDeviceState(audioDevices, callback, asyncState);
+        }
+        
+        private object[] OnEndGetAllAudoDeviceState(System.IAsyncResult result) {
+            System.Collections.Generic.Dictionary<string, bool> retVal = this.EndGetAllAudoDeviceState(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetAllAudoDeviceStateCompleted(object state) {
+            if ((this.dSeVeqnOKl != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.dSeVeqnOKl(this, new GetAllAudoDeviceStateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetAllAudoDeviceStateAsync(AudioDevice[] audioDevices) {
+            this.GetAllAudoDeviceStateAsync(audioDevices, null);
+        }
+        
+        public void GetAllAudoDeviceStateAsync(AudioDevice[] audioDevices, object userState) {
+            if ((this.onBeginGetAllAudoDeviceStateDelegate == null)) {
+                this.onBeginGetAllAudoDeviceStateDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginGetAllAudoDeviceState);
+            }
+            if ((this.onEndGetAllAudoDeviceStateDelegate == null)) {
+                this.onEndGetAllAudoDeviceStateDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndGetAllAudoDeviceState);
+            }
+            if ((this.onGetAllAudoDeviceStateCompletedDelegate == null)) {
+                this.onGetAllAudoDeviceStateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAllAudoDeviceStateCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetAllAudoDeviceStateDelegate, new object[] {
+                        audioDevices}, this.onEndGetAllAudoDeviceStateDelegate, this.onGetAllAudoDeviceStateCompletedDelegate, userState);
+        }
+        
+        public string[] GetDataUpdateStatus(string localMac, string type) {
+            return base.Channel.GetDataUpdateStatus(localMac, type);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetDataUpdateStatus(string localMac, string type, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetDataUpdateStatus(localMac, type, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string[] EndGetDataUpdateStatus(System.IAsyncResult result) {
+            return base.Channel.EndGetDataUpdateStatus(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetDataUpdateStatus(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string localMac = ((string)(inValues[0]));
+            string type = ((string)(inValues[1]));
+            return this.BeginGetDataUpdateStatus(localMac, type, callback, asyncState);
+        }
+        
+        private object[] OnEndGetDataUpdateStatus(System.IAsyncResult result) {
+            string[] retVal = this.EndGetDataUpdateStatus(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetDataUpdateStatusCompleted(object state) {
+            if ((this.mO1Vvp0Py4 != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.mO1Vvp0Py4(this, new GetDataUpdateStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetDataUpdateStatusAsync(string localMac, string type) {
+            this.GetDataUpdateStatusAsync(localMac, type, null);
+        }
+        
+        public void GetDataUpdateStatusAsync(string localMac, string type, object userState) {
+            if ((this.onBeginGetDataUpdateStatusDelegate == null)) {
+                this.onBeginGetDataUpdateStatusDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginGetDataUpdateStatus);
+            }
+            if ((this.onEndGetDataUpdateStatusDelegate == null)) {
+                this.onEndGetDataUpdateStatusDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndGetDataUpdateStatus);
+            }
+            if ((this.onGetDataUpdateStatusCompletedDelegate == null)) {
+                this.onGetDataUpdateStatusCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetDataUpdateStatusCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetDataUpdateStatusDelegate, new object[] {
+                        localMac,
+                        type}, this.onEndGetDataUpdateStatusDelegate, this.onGetDataUpdateStatusCompletedDelegate, userState);
+        }
+        
+        public void SetDataUpdateStatus(string localMac, string signaling, string type) {
+            base.Channel.SetDataUpdateStatus(localMac, signaling, type);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSetDataUpdateStatus(string localMac, string signaling, string type, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSetDataUpdateStatus(localMac, signaling, type, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndSetDataUpdateStatus(System.IAsyncResult result) {
+            base.Channel.EndSetDataUpdateStatus(result);
+        }
+        
+        private System.IAsyncResult OnBeginSetDataUpdateStatus(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string localMac = ((string)(inValues[0]));
+            string signaling = ((string)(inValues[1]));
+            string type = ((string)(inValues[2]));
+            return this.BeginSetDataUpdateStatus(localMac, signaling, type, callback, asyncState);
+        }
+        
+        private object[] OnEndSetDataUpdateStatus(System.IAsyncResult result) {
+            this.EndSetDataUpdateStatus(result);
+            return null;
+        }
+        
+        private void OnSetDataUpdateStatusCompleted(object state) {
+            if ((this.setDataUpdateStatusCompleted != null)) {
+                System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
+                this.setDataUpdateStatusCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SetDataUpdateStatusAsync(string localMac, string signaling, string type) {
+            this.SetDataUpdateStatusAsync(localMac, signaling, type, null);
+        }
+        
+        public void SetDataUpdateStatusAsync(string localMac, string signaling, string type, object userState) {
+            if ((this.onBeginSetDataUpdateStatusDelegate == null)) {
+                this.onBeginSetDataUpdateStatusDelegate = new System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate(this.OnBeginSetDataUpdateStatus);
+            }
+            if ((this.onEndSetDataUpdateStatusDelegate == null)) {
+                this.onEndSetDataUpdateStatusDelegate = new System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate(this.OnEndSetDataUpdateStatus);
+            }
+            if ((this.onSetDataUpdateStatusCompletedDelegate == null)) {
+                this.onSetDataUpdateStatusCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSetDataUpdateStatusCompleted);
+            }
+            base.InvokeAsync(this.onBeginSetDataUpdateStatusDelegate, new object[] {
+                        localMac,
+                        signaling,
+                        type}, this.onEndSetDataUpdateStatusDelegate, this.onSetDataUpdateStatusCompletedDelegate, userState);
         }
     }
 }

@@ -2,8 +2,6 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class LocalServiceClient : System.ServiceModel.ClientBase<QuaviNex.ZenrarenMemLocalServiceProxy.ILocalService>, QuaviNex.ZenrarenMemLocalServiceProxy.ILocalService {
         
         private System.ServiceModel.ClientBase<QuaviNex.ZenrarenMemLocalServiceProxy.ILocalService>.BeginOperationDelegate onBeginGetLicenseDelegate;
@@ -342,6 +340,236 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         private System.Threading.SendOrPostCallback onBillOperateOpenFileCompletedDelegate;
         
+        private System.EventHandler<LoginServerCompletedEventArgs> b8SVMnKOYD;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> aU2VVHIhrs;
+        
+        private System.EventHandler<KeepLiveToServerCompletedEventArgs> IMIVcJRZjN;
+        
+        private System.EventHandler<GetOnlineClientCompletedEventArgs> BMLVNdVA2N;
+        
+        private System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> V57VIX8RcC;
+        
+        private System.EventHandler<BingdingShopInfoCompletedEventArgs> DCfVhlU47I;
+        
+        private System.EventHandler<RemoveBingdingShopCompletedEventArgs> RR1VoGsB9l;
+        
+        private System.EventHandler<GetTimeCompletedEventArgs> R9lV1I7SIW;
+        
+        private System.EventHandler<GetShopAgentInfoCompletedEventArgs> FskVf7rYSq;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eb3VJ9HkcP;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fGmV0GJkle;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bsuVKZUk1p;
+        
+        private System.EventHandler<GetCurrentUserWorkCompletedEventArgs> TNtVxKhBG3;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> E31V4LwB0K;
+        
+        private System.EventHandler<GetServerWordUserSortCompletedEventArgs> dIMVsJqMMI;
+        
+        private System.EventHandler<GetNextWordUserCompletedEventArgs> aDpVLXZcWh;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Ln5VRtUyZh;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> uRCV3yMhj6;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bqFV8IwcVw;
+        
+        private System.EventHandler<GetSiteMemberStatusCompletedEventArgs> d7KVSbfhkr;
+        
+        private System.EventHandler<GetServerDateTimeCompletedEventArgs> cE3VnFyQi9;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> U8FVjTJaJ7;
+        
+        private System.EventHandler<OpenAccessGateCompletedEventArgs> QQWV28grUd;
+        
+        private System.EventHandler<ManualOperateGateCompletedEventArgs> CgTVwYlH8I;
+        
+        private System.EventHandler<MakeAccessGateQrDataCompletedEventArgs> bQEVtSmWLC;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> FJ9VdT0Ws4;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DBRVHyFITd;
+        
+        private System.EventHandler<GetGoodsInventoryCompletedEventArgs> jg2VO9Rg1M;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> PiCVE76E7V;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> jZ7V5EincY;
+        
+        private System.EventHandler<GetAudioDeviceOnLineStateCompletedEventArgs> l81VUcMfXN;
+        
+        private System.EventHandler<GetAllAudoDeviceStateCompletedEventArgs> dSeVeqnOKl;
+        
+        private System.EventHandler<GetDataUpdateStatusCompletedEventArgs> mO1Vvp0Py4;
+        
+        private System.EventHandler<GetServerDeviceInfoCompletedEventArgs> getServerDeviceInfoCompleted;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> startCheckWebSystemStatusCompleted;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> setDataUpdateStatusCompleted;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> startVendingMachineServiceCompleted;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate AjuMGf1NVf;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate oY2MuIv9Mb;
+        
+        private System.Threading.SendOrPostCallback h2kMzvBTlx;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate QiNVkZUxRD;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate axGVrQbr0C;
+        
+        private System.Threading.SendOrPostCallback kVZV600OMS;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate xJ6VBOMsMg;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate OFxVCP2kLD;
+        
+        private System.Threading.SendOrPostCallback k6xVXwTdtG;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginLogoutServerDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndLogoutServerDelegate;
+        
+        private System.Threading.SendOrPostCallback onLogoutServerCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate Begin_BingdingShopInfoDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate End_BingdingShopInfoDelegate;
+        
+        private System.Threading.SendOrPostCallback OnBingdingShopInfoCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate Begin_RemoveBingdingShopDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate End_RemoveBingdingShopDelegate;
+        
+        private System.Threading.SendOrPostCallback OnRemoveBingdingShopCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate Begin_GetTimeDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate End_GetTimeDelegate;
+        
+        private System.Threading.SendOrPostCallback OnGetTimeCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate Begin_GetShopAgentInfoDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate End_GetShopAgentInfoDelegate;
+        
+        private System.Threading.SendOrPostCallback OnGetShopAgentInfoCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate Begin_GetShopInfoDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate End_GetShopInfoDelegate;
+        
+        private System.Threading.SendOrPostCallback OnGetShopInfoCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate Begin_StartCheckShopStatusDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate End_StartCheckShopStatusDelegate;
+        
+        private System.Threading.SendOrPostCallback OnStartCheckShopStatusCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate Begin_OpenTableDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate End_OpenTableDelegate;
+        
+        private System.Threading.SendOrPostCallback OnOpenTableCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate Begin_GetCurrentUserWorkDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate End_GetCurrentUserWorkDelegate;
+        
+        private System.Threading.SendOrPostCallback OnGetCurrentUserWorkCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate Begin_StartCurrentUserWorkDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate End_StartCurrentUserWorkDelegate;
+        
+        private System.Threading.SendOrPostCallback OnStartCurrentUserWorkCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginSetWordUserBellDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndSetWordUserBellDelegate;
+        
+        private System.Threading.SendOrPostCallback onSetWordUserBellCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginDownloadDataDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndDownloadDataDelegate;
+        
+        private System.Threading.SendOrPostCallback onDownloadDataCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate DownWelcomOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate EndDownWelcomOperationDelegate;
+        
+        private System.Threading.SendOrPostCallback onDownWelcomCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate DownRecommendOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate EndDownRecommendOperationDelegate;
+        
+        private System.Threading.SendOrPostCallback onDownRecommendCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate SendTextOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate EndSendTextOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate SendSoundOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate EndSendSoundOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate GetBellDrviceDataDownloadResOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate EndGetBellDrviceDataDownloadResOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate UpdateBellDeviceListOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate EndUpdateBellDeviceListOperationDelegate;
+        
+        private System.Threading.SendOrPostCallback onUpdateBellDeviceListCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate GetSvrClientVersionOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate EndGetSvrClientVersionOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate TransferFileByteOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate EndTransferFileByteOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate NoticeSiteOperateOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate EndNoticeSiteOperateOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate DeleteSiteBillOperationDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate EndDeleteSiteBillOperationDelegate;
+        
+        private System.Threading.SendOrPostCallback onDeleteSiteBillCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginLockMemberDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndLockMemberDelegate;
+        
+        private System.Threading.SendOrPostCallback onLockMemberCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginUnlockMemberDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndUnlockMemberDelegate;
+        
+        private System.Threading.SendOrPostCallback onUnlockMemberCompletedDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginInitAccessGateDelegate;
+        
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndInitAccessGateDelegate;
+        
+        private System.Threading.SendOrPostCallback onInitAccessGateCompletedDelegate;
+        
         public LocalServiceClient() {
         }
         
@@ -365,85 +593,29 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ClearAllStationCompleted;
         
-        public event System.EventHandler<LoginServerCompletedEventArgs> LoginServerCompleted;
-        
-        public event System.EventHandler<KeepLiveToServerCompletedEventArgs> KeepLiveToServerCompleted;
-        
-        public event System.EventHandler<GetOnlineClientCompletedEventArgs> GetOnlineClientCompleted;
-        
-        public event System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> AddShopToZenrarenCloudCompleted;
-        
-        public event System.EventHandler<BingdingShopInfoCompletedEventArgs> BingdingShopInfoCompleted;
-        
-        public event System.EventHandler<RemoveBingdingShopCompletedEventArgs> RemoveBingdingShopCompleted;
-        
-        public event System.EventHandler<GetTimeCompletedEventArgs> GetTimeCompleted;
-        
-        public event System.EventHandler<GetShopAgentInfoCompletedEventArgs> GetShopAgentInfoCompleted;
-        
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> AddOperateCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ModifyOperateCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SiteTableInitCompleted;
         
-        public event System.EventHandler<GetCurrentUserWorkCompletedEventArgs> GetCurrentUserWorkCompleted;
-        
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> MessageSortToGoCompleted;
         
-        public event System.EventHandler<GetServerWordUserSortCompletedEventArgs> GetServerWordUserSortCompleted;
-        
-        public event System.EventHandler<GetNextWordUserCompletedEventArgs> GetNextWordUserCompleted;
-        
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> AddUpdateServerWordUserSortDbCompleted;
-        
-        public event System.EventHandler<ResetWordUserBellCompletedEventArgs> ResetWordUserBellCompleted;
-        
-        public event System.EventHandler<AdjustmentWordUserQueueCompletedEventArgs> AdjustmentWordUserQueueCompleted;
-        
-        public event System.EventHandler<InstallBellDeviceCompletedEventArgs> InstallBellDeviceCompleted;
-        
-        public event System.EventHandler<UnInstallBellDeviceCompletedEventArgs> UnInstallBellDeviceCompleted;
-        
-        public event System.EventHandler<ConnectionBellDeviceCompletedEventArgs> ConnectionBellDeviceCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> InSertUpdateBellDeviceCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ReConnServeCompleted;
         
-        public event System.EventHandler<SendTextCompletedEventArgs> SendTextCompleted;
-        
-        public event System.EventHandler<SendSoundCompletedEventArgs> SendSoundCompleted;
-        
-        public event System.EventHandler<GetBellDrviceDataDownloadResCompletedEventArgs> GetBellDrviceDataDownloadResCompleted;
-        
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ReconfigurationBillBellToSaaSCompleted;
-        
-        public event System.EventHandler<GetSvrClientVersionCompletedEventArgs> GetSvrClientVersionCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> PubDataSynCompleted;
         
-        public event System.EventHandler<TransferFileByteCompletedEventArgs> TransferFileByteCompleted;
-        
-        public event System.EventHandler<NoticeSiteOperateCompletedEventArgs> NoticeSiteOperateCompleted;
-        
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> GetSystemConfigCompleted;
-        
-        public event System.EventHandler<GetSiteBillsCompletedEventArgs> GetSiteBillsCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ShopPayRPCompleted;
         
-        public event System.EventHandler<GetSiteMemberStatusCompletedEventArgs> GetSiteMemberStatusCompleted;
-        
-        public event System.EventHandler<GetServerDateTimeCompletedEventArgs> GetServerDateTimeCompleted;
-        
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> UploadFaceCompleted;
-        
-        public event System.EventHandler<OpenAccessGateCompletedEventArgs> OpenAccessGateCompleted;
-        
-        public event System.EventHandler<ManualOperateGateCompletedEventArgs> ManualOperateGateCompleted;
-        
-        public event System.EventHandler<MakeAccessGateQrDataCompletedEventArgs> MakeAccessGateQrDataCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CreateOrUpdateShopInfoMapCompleted;
         
@@ -453,23 +625,13 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> InstallDevicesOfBellCompleted;
         
-        public event System.EventHandler<GetGoodsInventoryCompletedEventArgs> GetGoodsInventoryCompleted;
-        
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> UploadVoiceCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> UploadBellAdFileCompleted;
         
-        public event System.EventHandler<GetAudioDeviceOnLineStateCompletedEventArgs> GetAudioDeviceOnLineStateCompleted;
-        
-        public event System.EventHandler<GetAllAudoDeviceStateCompletedEventArgs> GetAllAudoDeviceStateCompleted;
-        
-        public event System.EventHandler<GetDataUpdateStatusCompletedEventArgs> GetDataUpdateStatusCompleted;
-        
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenClientDbFileCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> AlarmDataUploadServerCompleted;
-        
-        public event System.EventHandler<GetServerDeviceInfoCompletedEventArgs> GetServerDeviceInfoCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> BillOperateOpenFileCompleted;
     }

@@ -1,8 +1,5 @@
 namespace QuaviNex.ZenrarenMemLocalServiceProxy {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.7690.21")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ShopInfoData")]
     public partial class ShopInfoData : object {

@@ -12,7 +12,7 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy
     [DebuggerStepThrough]
     [DataContract(Name = "ShopInfoData", Namespace = "http://schemas.datacontract.org/2004/07/ZenrarenMemProLocalServerLib.DataContract")]
     [Serializable]
-    public class ShopInfoData : object, IExtensibleDataObject, INotifyPropertyChanged
+    public partial class ShopInfoData : object, IExtensibleDataObject, INotifyPropertyChanged
     {
         [NonSerialized]
         private ExtensionDataObject extensionDataField;
