@@ -23,6 +23,22 @@ namespace QuaviNex.Tests
             }
         }
 
+        public const string LocalServiceUrl = "http://127.0.0.1:18932/LocalService";
+        static LocalServiceHost localService;
+
+        public static LocalServiceHost LocalService
+        {
+            get
+            {
+                if (localService == null)
+                {
+                    localService = new LocalServiceHost(18932);
+                    localService.Start();
+                }
+                return localService;
+            }
+        }
+
         public static void StopCloud()
         {
             Cloud.Stop();
