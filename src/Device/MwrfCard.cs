@@ -54,8 +54,15 @@ namespace QuaviNex.Device
         public static extern Int16 rf_read_hex(int icdev, int blocknr, Byte[] databuff);
         [DllImport("mwrf32.dll", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         public static extern Int16 rf_write_hex(int icdev, int blocknr, Byte[] databuff);
-        [DllImport("mwrf32.dll", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall, SetLastError = true)]
-        public static extern Int16 rf_write(int icdev, int blocknr, Byte[] databuff);
+        [DllImport("mwrf32.dll", EntryPoint = "rf_write", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+        private static extern Int16 rf_write_block(int icdev, int blocknr, Byte[] databuff);
+        // The reader writes a whole 16-byte block, so a shorter value is padded with zeros.
+        public static Int16 rf_write(int icdev, int blocknr, Byte[] databuff)
+        {
+            Byte[] block = new Byte[Math.Max(16, databuff.Length)];
+            databuff.CopyTo(block, 0);
+            return rf_write_block(icdev, blocknr, block);
+        }
         [DllImport("mwrf32.dll", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall, SetLastError = true)]
         public static extern Int16 rf_halt(int icdev);
 
