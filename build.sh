@@ -6,7 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 root=$PWD
 
-packages="mono-complete xvfb xauth locales gcc"
+packages="mono-complete xvfb xauth locales gcc mosquitto mosquitto-clients libmosquitto1"
 missing=$(for p in $packages; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
 if [ -n "$missing" ]; then
   apt-get update -qq
@@ -27,6 +27,12 @@ export LANG=zh_CN.GB2312 MONO_IOMAP=all
 
 case "${1:-}" in
   test)
+    # The MQTT tests' broker: Debian's mosquitto on 127.0.0.1:18933, user quavinex / quavinex-test.
+    broker=$(mktemp -d)
+    mosquitto_passwd -b -c "$broker/passwd" quavinex quavinex-test
+    printf 'listener 18933 127.0.0.1\nallow_anonymous false\npassword_file %s\nuser root\n' "$broker/passwd" > "$broker/mosquitto.conf"
+    mosquitto -c "$broker/mosquitto.conf" > "$broker/log" 2>&1 &
+    trap 'kill %1 2>/dev/null; rm -rf "$broker"' EXIT
     # The runner is put beside the tests, so that Application.StartupPath and the App.config are the tests' own.
     cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$tests/"
     cp "$tests/QuaviNex.Tests.dll.config" "$tests/xunit.console.exe.config"

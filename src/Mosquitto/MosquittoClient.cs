@@ -391,8 +391,8 @@ namespace QuaviNex.Mosquitto
                 var bytes = Encoding.Unicode.GetBytes("");
 
                 // Uses the shared mArguments for topic and Qos, not message.Topic, and passes
-                // false as the retain flag.
-                mqtt.Publish(ref mid, mArguments.Topic, bytes, mArguments.Qos, false);
+                // true as the retain flag, which clears the broker's retained message.
+                mqtt.Publish(ref mid, mArguments.Topic, bytes, mArguments.Qos, true);
                 // Returning here means the application handler never sees a message whose Retain
                 // flag is set.
                 return;

@@ -17,16 +17,22 @@ namespace QuaviNex.Tests
             return new LocalServiceClient(binding, new EndpointAddress(StandIns.LocalServiceUrl));
         }
 
-        static string[] ConnectAndReadClock(TimeSpan offset)
+        /// <summary>Connects, and waits for the background time sync to have asked the server.</summary>
+        static void Connect()
         {
-            string clockLog = Path.Combine(Path.GetTempPath(), "clock" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("QUAVINEX_CLOCK_LOG", clockLog);
-            StandIns.LocalService.Service.ClockOffset = offset;
             int calls = StandIns.LocalService.Service.ServerDateTimeCalls;
             Assert.True(DataServerHelper.Connect(StandIns.LocalServiceUrl, false, out string err), err);
             for (int i = 0; i < 100 && StandIns.LocalService.Service.ServerDateTimeCalls == calls; i++)
                 Thread.Sleep(100);
             Thread.Sleep(500);
+        }
+
+        static string[] ConnectAndReadClock(TimeSpan offset)
+        {
+            string clockLog = Path.Combine(Path.GetTempPath(), "clock" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("QUAVINEX_CLOCK_LOG", clockLog);
+            StandIns.LocalService.Service.ClockOffset = offset;
+            Connect();
             StandIns.LocalService.Service.ClockOffset = TimeSpan.Zero;
             return File.Exists(clockLog) ? File.ReadAllLines(clockLog) : new string[0];
         }
@@ -61,7 +67,7 @@ namespace QuaviNex.Tests
             File.SetLastWriteTime(oldTemp, DateTime.Now.AddDays(-3));
 
             Assert.NotNull(StandIns.LocalService);
-            Assert.True(DataServerHelper.Connect(StandIns.LocalServiceUrl, false, out string err), err);
+            Connect();
             for (int i = 0; i < 50 && (File.Exists(oldLog) || File.Exists(oldTemp)); i++)
                 Thread.Sleep(100);
             Assert.False(File.Exists(oldLog));
