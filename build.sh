@@ -24,6 +24,8 @@ tests=$root/tests/QuaviNex.Tests/bin/Debug/net48
 example=$root/example/bin/Debug/net48
 # The product ran on Chinese Windows: Encoding.Default is GB2312 there, and paths are written with backslashes.
 export LANG=zh_CN.GB2312 MONO_IOMAP=all
+# The Excel.exe stand-in that ExcelHelper starts.
+export PATH="$root/stubs/Excel:$PATH"
 
 case "${1:-}" in
   test)

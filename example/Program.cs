@@ -6,7 +6,8 @@ using static QuaviNex.Common.SoftVersion;
 namespace QuaviNex.Example
 {
     /// <summary>
-    /// The library's example: a program that sets up logging as the product's programs do.
+    /// The library's example: a program that sets up logging as the product's programs do, then
+    /// opens the spreadsheet import dialog for the MEMBER table of Config/ExcelDataConfig.xml.
     /// </summary>
     static class Program
     {
@@ -16,6 +17,8 @@ namespace QuaviNex.Example
             LogHelper.InitLogger(LoggerType.ClientLog);
             LogHelper.WriteInfoLog(typeof(Program), "example started");
             Application.EnableVisualStyles();
+            ExcelOperation.ExcelToDB("member", "", "", "", "");
+            Application.Run(Application.OpenForms[0]);
         }
     }
 }
