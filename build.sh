@@ -36,7 +36,8 @@ case "${1:-}" in
     mosquitto -c "$broker/mosquitto.conf" > "$broker/log" 2>&1 &
     trap 'kill %1 2>/dev/null; rm -rf "$broker"' EXIT
     # The runner is put beside the tests, so that Application.StartupPath and the App.config are the tests' own.
-    cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$tests/"
+    packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//')
+    cp "$packages"/xunit.runner.console/2.9.3/tools/net48/* "$tests/"
     cp "$tests/QuaviNex.Tests.dll.config" "$tests/xunit.console.exe.config"
     cd "$tests"
     status=0
