@@ -35,6 +35,7 @@ case "${1:-}" in
     printf 'listener 18933 127.0.0.1\nallow_anonymous false\npassword_file %s\nuser root\n' "$broker/passwd" > "$broker/mosquitto.conf"
     mosquitto -c "$broker/mosquitto.conf" > "$broker/log" 2>&1 &
     trap 'kill %1 2>/dev/null; rm -rf "$broker"' EXIT
+    for _ in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/18933) 2>/dev/null && break; sleep 0.1; done
     # The runner is put beside the tests, so that Application.StartupPath and the App.config are the tests' own.
     packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//')
     cp "$packages"/xunit.runner.console/2.9.3/tools/net48/* "$tests/"
