@@ -166,11 +166,7 @@ namespace DevComponents.Editors
             set { Maximum = value; }
         }
 
-        /// <summary>Whether the up and down buttons show.</summary>
-        public bool ShowUpDown
-        {
-            get { return Controls.Count > 0 && Controls[0].Visible; }
-            set { if (Controls.Count > 0) Controls[0].Visible = value; }
-        }
+        /// <summary>Whether the up and down buttons show: accepted and ignored.</summary>
+        public bool ShowUpDown { get; set; } = true;
     }
 }
