@@ -1,7 +1,7 @@
 // Stand-in for the product's local service (a server that commands bells, gates, lights and audio
 // devices and licenses the stations): this file is its SOAP 1.1 endpoint over HTTP on 127.0.0.1,
 // the way the client's BasicHttpBinding with MTOM speaks to it. It finds the envelope in the
-// request body, dispatches on SOAPAction to the method of LocalService with the operation's name,
+// request body, dispatches on the SOAPAction header to the method of LocalService with the operation's name,
 // (de)serializes with the project's own data contracts, and answers as a multipart/related MTOM
 // message.
 // Run: mono LocalService.exe <port> [clock offset in seconds]
@@ -57,11 +57,6 @@ namespace QuaviNex.Stubs
         {
             string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
             string action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
-            if (action == "")
-            {
-                // SOAP 1.1 over MTOM may carry the action in the part's Content-Type instead.
-                action = Regex.Match(body + context.Request.ContentType, "action=\\\\?\"([^\"\\\\]+)").Groups[1].Value;
-            }
             string operation = action.Substring(action.LastIndexOf('/') + 1);
             byte[] reply;
             try
