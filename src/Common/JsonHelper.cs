@@ -12,9 +12,17 @@ namespace QuaviNex.Common
             return JsonConvert.SerializeObject(value);
         }
 
+        /// <summary>The object that the text holds, or the type's default when the text is not JSON.</summary>
         public static T FromJson<T>(string json)
         {
-            return JsonConvert.DeserializeObject<T>(json);
+            try
+            {
+                return JsonConvert.DeserializeObject<T>(json);
+            }
+            catch (JsonException)
+            {
+                return default(T);
+            }
         }
     }
 }

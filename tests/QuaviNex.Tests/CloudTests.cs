@@ -32,6 +32,15 @@ namespace QuaviNex.Tests
         }
 
         [Fact]
+        public void StatusReportWithTheCloudDownLeavesTheIniAsItWas()
+        {
+            StandIns.StopCloud();
+            File.WriteAllText(IniPath, "[about]\r\nstop=x\r\n");
+            Assert.False(ZenrarenCloudConnectionManager.ConnctionToZenrarenCloud(true, "SHOP-A", 8, 2, "2.4.1"));
+            Assert.Equal("[about]\r\nstop=x\r\n", File.ReadAllText(IniPath));
+        }
+
+        [Fact]
         public void FeedbackGivesSuccessOrTheServersMessage()
         {
             Assert.NotNull(StandIns.Cloud);
