@@ -31,9 +31,9 @@ namespace QuaviNex.Common
                 for (int i = 1; i < dir.Length; i++)
                 {
                     filedir = filedir + "\\" + dir[i];
-                    if (!Directory.Exists(filedir))
+                    if (!Directory.Exists(filedir.Replace('\\', Path.DirectorySeparatorChar)))
                     {
-                        Directory.CreateDirectory(filedir);
+                        Directory.CreateDirectory(filedir.Replace('\\', Path.DirectorySeparatorChar));
                     }
                 }
             }

@@ -39,7 +39,8 @@ namespace QuaviNex.Tests
         {
             string top = "dirs" + Guid.NewGuid().ToString("N");
             DirectoryManager.Createdir(top + "\\a\\b\\file.txt");
-            Assert.True(Directory.Exists(top + "\\a\\b"));
+            Assert.True(Directory.Exists(top + "/a/b"));
+            Assert.False(Directory.Exists(top + "\\a"));
         }
 
         [Fact]
