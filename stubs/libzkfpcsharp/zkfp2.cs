@@ -1,7 +1,8 @@
 // Stand-in for the fingerprint reader's vendor SDK (libzkfpcsharp). The reader is a folder, named
 // by the environment variable QUAVINEX_FINGER_DIR: while it exists one device is attached, and
-// each file put in it is one press of a finger, whose bytes are the press's template. The
-// template database lives in memory; equal templates match.
+// each file put in it is one press of a finger. A template is the press's length (4 bytes) and
+// then its bytes, so that matching reads no further than its end. The template database lives in
+// memory; templates of equal presses match.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -35,16 +36,16 @@ namespace libzkfpcsharp
 
         static string Folder => Environment.GetEnvironmentVariable("QUAVINEX_FINGER_DIR");
 
-        /// <summary>A template without the zero bytes that pad it to its buffer.</summary>
-        static byte[] Trim(byte[] template, int length)
+        /// <summary>The press that a template holds, as long as its length says; null when it holds none.</summary>
+        static byte[] Press(byte[] template)
         {
-            length = Math.Min(length, template.Length);
-            while (length > 0 && template[length - 1] == 0)
-                length--;
-            return template.Take(length).ToArray();
+            if (template == null || template.Length < 4)
+                return null;
+            int length = BitConverter.ToInt32(template, 0);
+            return length > 0 && length <= template.Length - 4 ? template.Skip(4).Take(length).ToArray() : null;
         }
 
-        static bool Equal(byte[] a, byte[] b) => a != null && b != null && Trim(a, a.Length).SequenceEqual(Trim(b, b.Length));
+        static bool Equal(byte[] a, byte[] b) => Press(a) != null && Press(b) != null && Press(a).SequenceEqual(Press(b));
 
         public static int Init() => zkfperrdef.ZKFP_ERR_OK;
 
@@ -90,8 +91,10 @@ namespace libzkfpcsharp
                 return zkfperrdef.ZKFP_ERR_CAPTURE;
             }
             Array.Clear(template, 0, template.Length);
-            size = Math.Min(bytes.Length, template.Length);
-            Array.Copy(bytes, template, size);
+            int length = Math.Min(bytes.Length, template.Length - 4);
+            BitConverter.GetBytes(length).CopyTo(template, 0);
+            Array.Copy(bytes, 0, template, 4, length);
+            size = 4 + length;
             for (int i = 0; i < image.Length; i++)
                 image[i] = bytes.Length == 0 ? (byte)0 : bytes[i % bytes.Length];
             return zkfperrdef.ZKFP_ERR_OK;
@@ -127,9 +130,9 @@ namespace libzkfpcsharp
         {
             lock (databases)
             {
-                if (!databases.ContainsKey(db) || Trim(template, template.Length).Length == 0)
+                if (!databases.ContainsKey(db) || Press(template) == null)
                     return zkfperrdef.ZKFP_ERR_FAIL;
-                databases[db][fid] = Trim(template, template.Length);
+                databases[db][fid] = template.Take(4 + Press(template).Length).ToArray();
                 return zkfperrdef.ZKFP_ERR_OK;
             }
         }
@@ -160,7 +163,7 @@ namespace libzkfpcsharp
         {
             if (!Equal(template1, template2) || !Equal(template2, template3))
                 return zkfperrdef.ZKFP_ERR_MERGE;
-            byte[] template = Trim(template1, template1.Length);
+            byte[] template = template1.Take(4 + Press(template1).Length).ToArray();
             Array.Clear(merged, 0, merged.Length);
             template.CopyTo(merged, 0);
             length = template.Length;

@@ -39,7 +39,8 @@ namespace mosquitto.net
 
         public Code Value { get; }
 
-        public override string ToString() => Value + " (" + Marshal.PtrToStringAnsi(Native.mosquitto_strerror((int)Value)) + ")";
+        /// <summary>For a system error the message is the C library's, in the locale's encoding.</summary>
+        public override string ToString() => Value + " (" + Native.LocaleText(Native.mosquitto_strerror((int)Value)) + ")";
     }
 
     public class Message

@@ -1,6 +1,7 @@
 // Stand-in for mosquitto.net (see Mosquitto.cs): the client over libmosquitto's C API.
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 
 namespace mosquitto.net
 {
@@ -42,6 +43,17 @@ namespace mosquitto.net
         [DllImport(Lib)] public static extern void mosquitto_log_callback_set(IntPtr mosq, LogCallback callback);
         [DllImport(Lib)] public static extern IntPtr mosquitto_strerror(int rc);
         [DllImport(Lib)] public static extern IntPtr mosquitto_connack_string(int rc);
+
+        /// <summary>A native string in the locale's encoding (Encoding.Default).</summary>
+        public static string LocaleText(IntPtr text)
+        {
+            int length = 0;
+            while (Marshal.ReadByte(text, length) != 0)
+                length++;
+            byte[] bytes = new byte[length];
+            Marshal.Copy(text, bytes, 0, length);
+            return Encoding.Default.GetString(bytes);
+        }
     }
 
     class Mosquitto : IMosquitto, IDisposable

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using QuaviNex.Device;
 using Xunit;
@@ -45,7 +46,8 @@ namespace QuaviNex.Tests
             Directory.Delete(folder, true);
         }
 
-        static string Template(string finger) => Convert.ToBase64String(Encoding.ASCII.GetBytes(finger));
+        /// <summary>The stand-in's template of a press: its length, then its bytes.</summary>
+        static string Template(string finger) => Convert.ToBase64String(BitConverter.GetBytes(finger.Length).Concat(Encoding.ASCII.GetBytes(finger)).ToArray());
 
         Tuple<object, string> Press(string finger)
         {
@@ -55,13 +57,18 @@ namespace QuaviNex.Tests
         }
 
         [Fact]
-        public void ThreePressesEnrolTheFingerOnce()
+        public void ThreePressesEnrolTheFingerOnceThenAShorterOne()
         {
             enrolling = reader.EnrollFingerprint();
-            Assert.Equal(Code.RegisteredRegisterCountNotThreeTimes, Press("finger-A").Item1);
-            Assert.Equal(Code.RegisteredRegisterCountNotThreeTimes, Press("finger-A").Item1);
-            Assert.Equal(Tuple.Create((object)Code.RegisteredOK, Template("finger-A")), Press("finger-A"));
-            Assert.Equal(Code.RegisteredAlreadyRegister, Press("finger-A").Item1);
+            Assert.Equal(Code.RegisteredRegisterCountNotThreeTimes, Press("finger-A-longer").Item1);
+            Assert.Equal(Code.RegisteredRegisterCountNotThreeTimes, Press("finger-A-longer").Item1);
+            Assert.Equal(Tuple.Create((object)Code.RegisteredOK, Template("finger-A-longer")), Press("finger-A-longer"));
+            Assert.Equal(Code.RegisteredAlreadyRegister, Press("finger-A-longer").Item1);
+
+            reader.EnrollFingerprint();
+            Assert.Equal(Code.RegisteredRegisterCountNotThreeTimes, Press("finger-B").Item1);
+            Assert.Equal(Code.RegisteredRegisterCountNotThreeTimes, Press("finger-B").Item1);
+            Assert.Equal(Tuple.Create((object)Code.RegisteredOK, Template("finger-B")), Press("finger-B"));
         }
 
         [Fact]

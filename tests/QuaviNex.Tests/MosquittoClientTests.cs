@@ -81,6 +81,17 @@ namespace QuaviNex.Tests
         }
 
         [Fact]
+        public void RefusedConnectionReachesTheDisconnectDelegateWithItsMessage()
+        {
+            var errors = new BlockingCollection<ReturnCode>();
+            MosquittoClient.delegateMosquittoClientDisconnect = code => errors.Add(code);
+            Assert.False(MosquittoClient.mqtt_Connect("127.0.0.2", Port + 1, Qos.AtLeastOnce, topic, false, User, Password));
+            Assert.True(errors.TryTake(out ReturnCode error, 10000));
+            Assert.Equal(ReturnCode.Code.Errno, error.Value);
+            Assert.Matches(@"^Errno \(.+\)$", error.ToString());
+        }
+
+        [Fact]
         public void MissingHostOrPortConnectsNothing()
         {
             Assert.False(MosquittoClient.mqtt_Connect("", Port, Qos.AtLeastOnce, topic, false, User, Password));
