@@ -34,7 +34,10 @@ case "${1:-}" in
     mosquitto_passwd -b -c "$broker/passwd" quavinex quavinex-test
     printf 'listener 18933 127.0.0.1\nallow_anonymous false\npassword_file %s\nuser root\n' "$broker/passwd" > "$broker/mosquitto.conf"
     mosquitto -c "$broker/mosquitto.conf" > "$broker/log" 2>&1 &
-    trap 'kill %1 2>/dev/null; rm -rf "$broker"' EXIT
+    # The tests get a home folder of their own, so that no earlier run or user setting (such as the
+    # last folder that Mono's file dialog keeps in ~/.mono) changes what the dialogs do.
+    home=$(mktemp -d)
+    trap 'kill %1 2>/dev/null; rm -rf "$broker" "$home"' EXIT
     for _ in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/18933) 2>/dev/null && break; sleep 0.1; done
     # The runner is put beside the tests, so that Application.StartupPath and the App.config are the tests' own.
     packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//')
@@ -42,7 +45,7 @@ case "${1:-}" in
     cp "$tests/QuaviNex.Tests.dll.config" "$tests/xunit.console.exe.config"
     cd "$tests"
     status=0
-    xvfb-run -a mono xunit.console.exe QuaviNex.Tests.dll -noappdomain -parallel none -xml results.xml || status=$?
+    HOME=$home xvfb-run -a mono xunit.console.exe QuaviNex.Tests.dll -noappdomain -parallel none -xml results.xml || status=$?
     grep -o '<assembly [^>]*' results.xml | sed -E 's/.* passed="([0-9]+)" failed="([0-9]+)".*/\1 passed, \2 failed/'
     exit $status
     ;;
