@@ -45,7 +45,14 @@ namespace libzkfpcsharp
             return length > 0 && length <= template.Length - 4 ? template.Skip(4).Take(length).ToArray() : null;
         }
 
-        static bool Equal(byte[] a, byte[] b) => Press(a) != null && Press(b) != null && Press(a).SequenceEqual(Press(b));
+        /// <summary>A template that holds a press, without the buffer's bytes past its end.</summary>
+        static byte[] Trim(byte[] template) => template.Take(4 + Press(template).Length).ToArray();
+
+        static bool Equal(byte[] a, byte[] b)
+        {
+            byte[] pressA = Press(a), pressB = Press(b);
+            return pressA != null && pressB != null && pressA.SequenceEqual(pressB);
+        }
 
         public static int Init() => zkfperrdef.ZKFP_ERR_OK;
 
@@ -132,7 +139,7 @@ namespace libzkfpcsharp
             {
                 if (!databases.ContainsKey(db) || Press(template) == null)
                     return zkfperrdef.ZKFP_ERR_FAIL;
-                databases[db][fid] = template.Take(4 + Press(template).Length).ToArray();
+                databases[db][fid] = Trim(template);
                 return zkfperrdef.ZKFP_ERR_OK;
             }
         }
@@ -163,7 +170,7 @@ namespace libzkfpcsharp
         {
             if (!Equal(template1, template2) || !Equal(template2, template3))
                 return zkfperrdef.ZKFP_ERR_MERGE;
-            byte[] template = template1.Take(4 + Press(template1).Length).ToArray();
+            byte[] template = Trim(template1);
             Array.Clear(merged, 0, merged.Length);
             template.CopyTo(merged, 0);
             length = template.Length;
