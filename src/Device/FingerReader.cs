@@ -543,10 +543,12 @@ namespace QuaviNex.Device
                 // flag before the database and device handles it uses are released.
                 System.Threading.Thread.Sleep(1000);
                 // Templates are cleared and the database freed before the device is closed; the
-                // handle fields keep their old values afterwards.
+                // handle fields are cleared afterwards, so no later call passes a freed handle.
                 libzkfpcsharp.zkfp2.DBClear(mDBHandle);
                 libzkfpcsharp.zkfp2.DBFree(mDBHandle);
                 libzkfpcsharp.zkfp2.CloseDevice(mDevHandle);
+                mDBHandle = IntPtr.Zero;
+                mDevHandle = IntPtr.Zero;
 
                 // 本手指设备已关闭
                 bIsOpen = false;
@@ -691,7 +693,13 @@ namespace QuaviNex.Device
             libzkfpcsharp.zkfp2.DBClear(mDBHandle);
 
             // 转换为字节流
-            RegTmp = libzkfpcsharp.zkfp2.Base64ToBlob(strFingerprintBase64);
+            // A string that is no template leaves RegTmp as it was and the cache empty.
+            byte[] blob = libzkfpcsharp.zkfp2.Base64ToBlob(strFingerprintBase64);
+            if (blob == null)
+            {
+                return;
+            }
+            RegTmp = blob;
 
             // 添加到缓存队列中
             m_listStrFingerprintBase64.Add(strFingerprintBase64);

@@ -195,7 +195,7 @@ namespace QuaviNex.Device
         /// </summary>
         public bool WriteModifyPassword(string strNewPassword)
         {
-            bool bIsCorrect = true;//密码是否正确
+            bool bIsCorrect = false;//密码是否正确
             UInt32 m_sSnr = 0; //卡号
             int cardMode = 0x00;
             int resetMsec = 0x00;
@@ -205,6 +205,7 @@ namespace QuaviNex.Device
             {
                 if (rf_card(IcDev, cardMode, out m_sSnr) == 0)
                 {
+                    bIsCorrect = true;
                     for (int j = 0; j < 16; j++)
                     {
                         if (rf_authentication(IcDev, 0, sector) != 0)
@@ -248,6 +249,7 @@ namespace QuaviNex.Device
             if (rf_card(m_iIcDev, 0, out snr) != 0)
             {
                 Console.Write("rf_card falied");
+                iRet = 3;
             }
             else if (rf_authentication(m_iIcDev, 0, 0) != 0)
             {
@@ -259,7 +261,7 @@ namespace QuaviNex.Device
                 Byte[] bData = new byte[16];
 
                 string str = strICCardPassword;
-                bData = Encoding.Default.GetBytes(str);
+                bData = Encoding.GetEncoding("GB2312").GetBytes(str);
                 if (rf_write(m_iIcDev, 1, bData) != 0)
                 {
                     iRet = 2;
@@ -291,7 +293,10 @@ namespace QuaviNex.Device
         {
             int mode = 0x00;
             UInt32 snr = 0;
-            rf_card(m_iIcDev, mode, out snr);
+            if (rf_card(m_iIcDev, mode, out snr) != 0)
+            {
+                return string.Empty;
+            }
             return snr.ToString();
         }
         /// <summary>
@@ -304,7 +309,8 @@ namespace QuaviNex.Device
 
         private static byte[] StringToHexByteArray(string str)
         {
-            byte[] ret = new byte[str.Length];
+            // A key is 6 bytes, so a shorter password is padded with zeros.
+            byte[] ret = new byte[Math.Max(6, str.Length)];
             for (int i = 0; i < str.Length; i++)
             {
                 string strOne = str.Substring(i, 1);
@@ -352,7 +358,7 @@ namespace QuaviNex.Device
             byte[] target = new byte[arrayLength];
             for (int i = 0; i < arrayLength; i++)
             {
-                target[i] = Convert.ToByte(src.Substring(i * 2, 2), 16);
+                target[i] = Convert.ToByte(src.Substring(i * 3, 2), 16);
             }
             return target;
         }
@@ -559,6 +565,7 @@ namespace QuaviNex.Device
         /// </summary>
         public bool writeCard(string strICCardPassword, bool bIsWriteCardID = true)
         {
+            bool bIsSuccess = false;
             if (m_iIcDev > 0)
             {
                 //发出蜂鸣
@@ -595,7 +602,7 @@ namespace QuaviNex.Device
                                     {
                                         if (vipCardKind != null)
                                         {
-                                            iRet = rf_write(m_iIcDev, 5, Encoding.Default.GetBytes(vipCardKind));
+                                            iRet = rf_write(m_iIcDev, 5, Encoding.GetEncoding("GB2312").GetBytes(vipCardKind));
                                             if (iRet != 0)
                                             {
                                                 MessageBox.Show("卡种类出错！");
@@ -611,7 +618,7 @@ namespace QuaviNex.Device
                                             if (vipCardID != null)
                                             {
 
-                                                iRet = rf_write(m_iIcDev, 9, Encoding.Default.GetBytes(vipCardID));
+                                                iRet = rf_write(m_iIcDev, 9, Encoding.GetEncoding("GB2312").GetBytes(vipCardID));
                                                 if (iRet != 0)
                                                 {
                                                     MessageBox.Show("会员卡号出错！");
@@ -624,7 +631,7 @@ namespace QuaviNex.Device
                                     {
                                         if (vipUserName != null)
                                         {
-                                            iRet = rf_write(m_iIcDev, 13, Encoding.Default.GetBytes(vipUserName));
+                                            iRet = rf_write(m_iIcDev, 13, Encoding.GetEncoding("GB2312").GetBytes(vipUserName));
                                             if (iRet != 0)
                                             {
                                                 MessageBox.Show("会员用户姓名出错！");
@@ -637,7 +644,7 @@ namespace QuaviNex.Device
                                     {
                                         if (vipUserPhone != null)
                                         {
-                                            iRet = rf_write(m_iIcDev, 17, Encoding.Default.GetBytes(vipUserPhone));
+                                            iRet = rf_write(m_iIcDev, 17, Encoding.GetEncoding("GB2312").GetBytes(vipUserPhone));
                                             if (iRet != 0)
                                             {
                                                 MessageBox.Show("会员用户电话出错！");
@@ -649,7 +656,7 @@ namespace QuaviNex.Device
                                     {
                                         if (vipLeaveZengSong != null)
                                         {
-                                            iRet = rf_write(m_iIcDev, 21, Encoding.Default.GetBytes(vipLeaveZengSong));
+                                            iRet = rf_write(m_iIcDev, 21, Encoding.GetEncoding("GB2312").GetBytes(vipLeaveZengSong));
                                             if (iRet != 0)
                                             {
                                                 MessageBox.Show("赠送金额出错！");
@@ -661,7 +668,7 @@ namespace QuaviNex.Device
                                     {
                                         if (vipLeaveSumMoney != null)
                                         {
-                                            iRet = rf_write(m_iIcDev, 25, Encoding.Default.GetBytes(vipLeaveSumMoney));
+                                            iRet = rf_write(m_iIcDev, 25, Encoding.GetEncoding("GB2312").GetBytes(vipLeaveSumMoney));
                                             if (iRet != 0)
                                             {
                                                 MessageBox.Show("剩余金额出错！");
@@ -673,7 +680,7 @@ namespace QuaviNex.Device
                                     {
                                         if (vipUseMoney != null)
                                         {
-                                            iRet = rf_write(m_iIcDev, 29, Encoding.Default.GetBytes(vipUseMoney));
+                                            iRet = rf_write(m_iIcDev, 29, Encoding.GetEncoding("GB2312").GetBytes(vipUseMoney));
                                             if (iRet != 0)
                                             {
                                                 MessageBox.Show("消费金额出错！");
@@ -687,7 +694,7 @@ namespace QuaviNex.Device
                                         if (vipCardTypeName != null)
                                         {
 
-                                            iRet = rf_write(m_iIcDev, 33, Encoding.Default.GetBytes(vipCardTypeName));
+                                            iRet = rf_write(m_iIcDev, 33, Encoding.GetEncoding("GB2312").GetBytes(vipCardTypeName));
                                             if (iRet != 0)
                                             {
                                                 MessageBox.Show("卡类型名称出错！");
@@ -695,6 +702,7 @@ namespace QuaviNex.Device
                                             }
                                         }
                                     }
+                                    bIsSuccess = true;
                                 }
                             }
                         }
@@ -702,7 +710,7 @@ namespace QuaviNex.Device
                     rf_halt(m_iIcDev);
                 }
             }
-            return true;
+            return bIsSuccess;
         }
 
         public static void clearVipCardInfo()

@@ -79,6 +79,24 @@ namespace QuaviNex.Tests
         }
 
         [Fact]
+        public void NoDeviceNoCardOrAWrongKeyWritesNothing()
+        {
+            Assert.False(new MwrfCard().writeCard("123456"));
+            var reader = BlankCardOnReader();
+            Assert.True(reader.LoadKey("654321"));
+            Assert.False(reader.writeCard("123456"));
+            Environment.SetEnvironmentVariable("QUAVINEX_CARD_FILE", Path.Combine(Path.GetTempPath(), "nocard" + Guid.NewGuid().ToString("N")));
+            Assert.NotEqual(0, reader.WriteICCardPassword("123456"));
+            Assert.False(reader.WriteModifyPassword("222222"));
+        }
+
+        [Fact]
+        public void HexTextOfThreeCharactersAByteConverts()
+        {
+            Assert.Equal(new byte[] { 0x0A, 0x1B, 0x2C }, new MwrfCard().Hex2ByteArr("0A 1B 2C "));
+        }
+
+        [Fact]
         public void DonglesAreNotFound()
         {
             Assert.False(SoftDogHelper.InitYT88Drv(out string err));

@@ -89,6 +89,13 @@ namespace QuaviNex.Tests
             reader.VerifyFingerprint(Template("finger-A"));
             Assert.Equal(true, Press("finger-A").Item1);
             Assert.Equal(false, Press("finger-B").Item1);
+
+            reader.VerifyFingerprint("not a template!");
+            Assert.Equal(false, Press("finger-A").Item1);
+            enrolling = reader.EnrollFingerprint();
+            Press("finger-D");
+            Press("finger-D");
+            Assert.Equal(Code.RegisteredOK, Press("finger-D").Item1);
         }
 
         [Fact]
