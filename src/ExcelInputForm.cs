@@ -5,8 +5,8 @@
  * import looks up the field configuration for TableName, builds the shared column list once, then
  * walks rows from startRow to endRow turning each configured field into a quoted or numeric value.
  * The handlers share no open document; each one reopens the path held in FileNameTxt read-only.
- * The caller sets TableName, and WorkID and MainID where the configuration refers to them, before
- * Run is clicked, and Run stays disabled until a file has been read.
+ * The caller sets TableName, and WellID, HoleID, WorkID and MainID where the configuration refers
+ * to them, before Run is clicked, and Run stays disabled until a file has been read.
  */
 namespace QuaviNex
 {
@@ -165,10 +165,9 @@ namespace QuaviNex
             {
                 using (SpreadsheetDocument document = SpreadsheetDocument.Open((FileNameTxt).Text, false))
                 {
-                    // Counts the Row elements present in the sheet XML rather than reading the
-                    // highest row number, so rows that have no element are not counted and the end
-                    // row can fall short of the last used row.
-                    int rowCounts = OpenXmlHelper.GetWorksheet(document, (sheetsCbx).Text).Descendants<Row>().ToList().Count;
+                    // The highest row number in the sheet XML, so blank rows that have no element
+                    // still count and the end row reaches the last used row.
+                    int rowCounts = (int)OpenXmlHelper.GetWorksheet(document, (sheetsCbx).Text).Descendants<Row>().Select(r => r.RowIndex?.Value ?? 0u).DefaultIfEmpty(0u).Max();
 
                     (endRow).Value = rowCounts;
                     (endRow).MaxValue = rowCounts;
@@ -205,7 +204,7 @@ namespace QuaviNex
                 {
                     // Same work as sheetsCbx_SelectedIndexChanged; a single selection raises both
                     // events, so the file is opened and counted twice.
-                    int rowCounts = OpenXmlHelper.GetWorksheet(document, (sheetsCbx).Text).Descendants<Row>().ToList().Count;
+                    int rowCounts = (int)OpenXmlHelper.GetWorksheet(document, (sheetsCbx).Text).Descendants<Row>().Select(r => r.RowIndex?.Value ?? 0u).DefaultIfEmpty(0u).Max();
                     (endRow).Value = rowCounts;
                     (endRow).MaxValue = rowCounts;
                 }
@@ -245,6 +244,7 @@ namespace QuaviNex
                 catch (Exception ex)
                 {
                     Console.WriteLine("runBtn_Click(...) - ex.Message = {0}, ex = {1}", ex.Message, ex);
+                    logRichTxt.Text = (logRichTxt.Text + ("\r" + "【错误】数据导入失败，错误原因：" + ex.Message));
                 }
                 (runBtn).Enabled = true;
             }
@@ -396,8 +396,10 @@ namespace QuaviNex
                                         switch (f.Value.ToLower())
                                         {
                                             case "#wellid":
+                                                val = _WellID;
                                                 break;
                                             case "#holeid":
+                                                val = _HoleID;
                                                 break;
                                             case "#guid":
                                                 // The "N" format gives 32 hex digits with no
@@ -537,7 +539,8 @@ namespace QuaviNex
                                         case "NUMBER":
                                             // Empty numbers become the bare SQL null; others are
                                             // parsed and rounded to two decimals, so "3.14159"
-                                            // becomes 3.14. Parsing follows the current culture,
+                                            // becomes 3.14; double precision keeps long numbers
+                                            // such as 12345678.91. Parsing follows the current culture,
                                             // and text that does not parse throws out of the row
                                             // loop.
                                             if (string.IsNullOrEmpty(val))
@@ -546,7 +549,7 @@ namespace QuaviNex
                                             }
                                             else
                                             {
-                                                val = (float.Parse(val)).ToString("f2");
+                                                val = (double.Parse(val)).ToString("f2");
                                             }
                                             if (s == "")
                                             {
@@ -630,11 +633,10 @@ namespace QuaviNex
             {
                 return System.DateTime.Parse(o.ToString());
             }
-            // Reads the value as a whole-day serial number, turns it into a date and drops the
-            // time of day by formatting as a short date and parsing it back. Text such as a
-            // written-out date, or a serial with a fraction, throws a FormatException here, which
-            // the callers catch so they can write the raw text instead.
-            return System.DateTime.Parse(System.DateTime.FromOADate(Convert.ToInt32(o)).ToString("d"));
+            // Reads the value as a serial number of days, whose fraction is the time of day, and
+            // turns it into a date and time. Text such as a written-out date throws a
+            // FormatException here, which the callers catch so they can write the raw text instead.
+            return System.DateTime.FromOADate(Convert.ToDouble(o));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -44,9 +44,8 @@ namespace QuaviNex
         [SuppressMessage("Microsoft.Design", "CA1031:不捕获常规异常类型", Justification = "<挂起>")]
         public static Hashtable readCodeDataXML()
         {
-            // On a missing or malformed file the caller gets null after the message box, or a
-            // partly filled table if the failure came after construction; callers must check for
-            // null.
+            // On a missing or malformed file, or a repeated name, the caller gets null after the
+            // message box; callers must check for null.
             Hashtable htd = null;
             try
             {
@@ -77,7 +76,7 @@ namespace QuaviNex
                         FieldInfoClass fic = new FieldInfoClass(fldName.ToUpper(), fldTitle, dataType, excelColNum, codeTable, codeName, codeCName, codeType, exValue);
                         // Keys are upper-cased field names, so lookups must upper-case too; a
                         // repeated field name in one table makes Add throw, and the catch then
-                        // returns the half-built table.
+                        // returns null.
                         hfld.Add(fldName.ToUpper(), fic);
                     }
                     // A duplicate table name throws here as well, and a missing name attribute
@@ -88,6 +87,7 @@ namespace QuaviNex
             catch (Exception ex)
             {
                 MessageBox.Show("配置文件ExcelDataConfig.xml被损坏或格式错误！" + ex.Message);
+                htd = null;
             }
             return htd;
         }
@@ -114,10 +114,8 @@ namespace QuaviNex
             try
             {
                 FileInfo file = new FileInfo(Application.StartupPath + "/template/template.xlsx");//部署时修改
-                // CopyTo does not overwrite, so choosing an existing file throws and the export
-                // ends with only a console line, even though the dialog may have asked to replace
-                // it.
-                file.CopyTo(dialog.FileName); ;
+                // An existing file is replaced, as the save dialog has asked the user to confirm.
+                file.CopyTo(dialog.FileName, true); ;
             }
             catch (Exception ex)
             {
@@ -201,55 +199,59 @@ namespace QuaviNex
             // Encoding.Default is the system ANSI code page, which Excel uses when opening a
             // tab-separated file with an .xls name.
             StreamWriter wd = new StreamWriter(new BufferedStream(fs), Encoding.Default);//用这个来写，否则 文件冲读进来根本没数据
-
-            if (al == null)
+            try
             {
-                for (int i = 0; i < table.Columns.Count; i++)
-                {
-                    strr = strr + table.Columns[i].ColumnName + "\t";//先读进来字段名称
-                }
-            }
-            else
-            {
-                for (int i = 0; i < al.Count; i++)
-                {
-                    strr = strr + (al[i] as FieldDic).Title + "\t";//先读进来字段名称
-                }
-            }
-            // Drops the trailing tab; with no columns the string is empty and Substring throws
-            // before anything is written.
-            strr = strr.Substring(0, strr.Length - 1);
-            strr += "\n";
-            wd.Write(strr);//写入
-            //逐行写入所有列
-            foreach (DataRow row in table.Rows)
-            {
-                string reading = "";
                 if (al == null)
                 {
                     for (int i = 0; i < table.Columns.Count; i++)
                     {
-                        reading = reading + row[i].ToString().Trim() + "\t";
+                        strr = strr + table.Columns[i].ColumnName + "\t";//先读进来字段名称
                     }
                 }
                 else
                 {
                     for (int i = 0; i < al.Count; i++)
                     {
-                        reading = reading + row[(al[i] as FieldDic).FieldName].ToString().Trim() + "\t";//读取每行的所有列
+                        strr = strr + (al[i] as FieldDic).Title + "\t";//先读进来字段名称
                     }
                 }
-                // Same trailing-tab removal per row; values containing tabs or line breaks shift
-                // cells because nothing is quoted.
-                reading = reading.Substring(0, reading.Length - 1);
-                reading += "\n";
-                wd.Write(reading);
+                // Drops the trailing tab; with no columns the string is empty and Substring throws
+                // before anything is written.
+                strr = strr.Substring(0, strr.Length - 1);
+                strr += "\n";
+                wd.Write(strr);//写入
+                //逐行写入所有列
+                foreach (DataRow row in table.Rows)
+                {
+                    string reading = "";
+                    if (al == null)
+                    {
+                        for (int i = 0; i < table.Columns.Count; i++)
+                        {
+                            reading = reading + row[i].ToString().Trim() + "\t";
+                        }
+                    }
+                    else
+                    {
+                        for (int i = 0; i < al.Count; i++)
+                        {
+                            reading = reading + row[(al[i] as FieldDic).FieldName].ToString().Trim() + "\t";//读取每行的所有列
+                        }
+                    }
+                    // Same trailing-tab removal per row; values containing tabs or line breaks shift
+                    // cells because nothing is quoted.
+                    reading = reading.Substring(0, reading.Length - 1);
+                    reading += "\n";
+                    wd.Write(reading);
+                }
             }
-
-            // Closing the writer flushes the buffered stream; closing fs afterwards has no further
-            // effect.
-            wd.Close();
-            fs.Close();
+            finally
+            {
+                // Closing the writer flushes the buffered stream, also when a line above throws, so
+                // the file is not left open; closing fs afterwards has no further effect.
+                wd.Close();
+                fs.Close();
+            }
 
             MessageBox.Show("数据导出完成。");
 

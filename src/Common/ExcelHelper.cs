@@ -21,8 +21,9 @@ namespace QuaviNex.Common
         {
             //获取DataGridView中的数据表格数据
             DataTable dtable = null;
-            // Only a DataTable or DataView source is handled; any other type leaves dtable null
-            // and the later column count throws, and a null DataSource throws here.
+            // A DataTable or DataView source is handled, and a BindingSource over either; any other
+            // type leaves dtable null and the later column count throws, and a null DataSource
+            // throws here.
             if ("System.Data.DataTable".Equals(myDataGridView.DataSource.GetType().ToString()))
             {
                 dtable = (DataTable)myDataGridView.DataSource;
@@ -32,6 +33,11 @@ namespace QuaviNex.Common
                 // ToTable copies only the rows the view currently exposes, so the export follows
                 // the view's filter and sort.
                 dtable = ((DataView)myDataGridView.DataSource).ToTable();
+            }
+            else if (myDataGridView.DataSource is BindingSource)
+            {
+                // A BindingSource lists the rows of a DataTable or DataView through a DataView.
+                dtable = (((BindingSource)myDataGridView.DataSource).List as DataView)?.ToTable();
             }
             strMsg = "";
             //创建Excel对象
@@ -92,8 +98,10 @@ namespace QuaviNex.Common
             catch (Exception ex)
             {
                 // Only failures from saving, quitting or launching are reported through strMsg;
-                // earlier failures are thrown to the caller.
+                // earlier failures are thrown to the caller. Excel is quit here too, so a failed
+                // save leaves no hidden Excel running.
                 strMsg = ex.Message;
+                myExcel.Quit();
                 return false;
             }
             finally
@@ -117,8 +125,8 @@ namespace QuaviNex.Common
         {
             //获取DataGridView中的数据表格数据
             DataTable dtable = null;
-            // Same rule as the DataGridViewX overload: only DataTable or DataView sources produce
-            // a table to export.
+            // Same rule as the DataGridViewX overload: only DataTable or DataView sources, or a
+            // BindingSource over either, produce a table to export.
             if ("System.Data.DataTable".Equals(myDataGridView.DataSource.GetType().ToString()))
             {
                 dtable = (DataTable)myDataGridView.DataSource;
@@ -126,6 +134,10 @@ namespace QuaviNex.Common
             else if ("System.Data.DataView".Equals(myDataGridView.DataSource.GetType().ToString()))
             {
                 dtable = ((DataView)myDataGridView.DataSource).ToTable();
+            }
+            else if (myDataGridView.DataSource is BindingSource)
+            {
+                dtable = (((BindingSource)myDataGridView.DataSource).List as DataView)?.ToTable();
             }
             strMsg = "";
             //创建Excel对象
@@ -179,6 +191,7 @@ namespace QuaviNex.Common
             catch (Exception ex)
             {
                 strMsg = ex.Message;
+                myExcel.Quit();
                 return false;
             }
             finally
@@ -254,6 +267,7 @@ namespace QuaviNex.Common
             catch (Exception ex)
             {
                 strMsg = ex.Message;
+                myExcel.Quit();
                 return false;
             }
             finally

@@ -19,7 +19,9 @@ namespace QuaviNex.Tests
                 if (dialog == null || pending.Count == 0)
                     return;
                 seen.Add(dialog);
-                pending.Dequeue()(dialog);
+                // Answered after the tick, so a dialog that the answer opens is seen by the next one.
+                Action<Form> answer = pending.Dequeue();
+                dialog.BeginInvoke((Action)(() => answer(dialog)));
             };
             timer.Start();
             try { job(); }

@@ -30,7 +30,7 @@ namespace QuaviNex.Tests
             return table;
         }
 
-        /// <summary>A workbook whose first sheet "会员" has a title, a header row and two members.</summary>
+        /// <summary>A workbook whose first sheet "会员" has a title, a header row and two members, a blank row between them.</summary>
         static string MembersWorkbook()
         {
             string path = NewPath(".xlsx");
@@ -42,7 +42,7 @@ namespace QuaviNex.Tests
                 strings.SharedStringTable = new SharedStringTable(new SharedStringItem(new Text("张三")), new SharedStringItem(new Text("O'Neil")));
                 string[][][] sheets =
                 {
-                    new[] { new[] { "会员" }, new[] { "姓名", "余额", "生日", "入会" }, new[] { "#0", "100.5", "36527", "45418" }, new[] { "#1", "", "", "" } },
+                    new[] { new[] { "会员" }, new[] { "姓名", "余额", "生日", "入会" }, new[] { "#0", "12345678.91", "36527", "45418.5" }, null, new[] { "#1", "", "", "" } },
                     new[] { new[] { "x" }, new[] { "y" } }
                 };
                 for (int s = 0; s < sheets.Length; s++)
@@ -51,6 +51,8 @@ namespace QuaviNex.Tests
                     var data = new SheetData();
                     for (int r = 0; r < sheets[s].Length; r++)
                     {
+                        if (sheets[s][r] == null)
+                            continue;
                         var row = new Row { RowIndex = (uint)r + 1 };
                         for (int c = 0; c < sheets[s][r].Length; c++)
                         {
@@ -91,7 +93,7 @@ namespace QuaviNex.Tests
             var form = OpenImportDialog();
             Dialogs.Answer(Find<Button>(form, "SelectFileBtn").PerformClick, Dialogs.ChooseFile(MembersWorkbook()));
             Assert.Equal(new object[] { "会员", "Sheet2" }, Find<ComboBoxEx>(form, "sheetsCbx").Items.Cast<object>());
-            Assert.Equal(4, Find<IntegerInput>(form, "endRow").Value);
+            Assert.Equal(5, Find<IntegerInput>(form, "endRow").Value);
             Assert.True(Find<Button>(form, "runBtn").Enabled);
             Assert.False(Find<Button>(form, "LogOutBtn").Enabled);
 
@@ -100,13 +102,14 @@ namespace QuaviNex.Tests
             Find<Button>(form, "runBtn").PerformClick();
             Assert.True(form.IsDisposed);
 
-            string columns = " Insert into member([BALANCE],[BIRTHDAY],[JOIN_TIME],[MEMBER_ID],[MEMBER_NAME],[WORK_ID],CREATER_ID,MODIFYER_ID,DATE_CREATE,MODIFI_DATE,BSFLAG) ";
+            string columns = " Insert into member([BALANCE],[BIRTHDAY],[JOIN_TIME],[MEMBER_ID],[MEMBER_NAME],[WELL_ID],[WORK_ID],CREATER_ID,MODIFYER_ID,DATE_CREATE,MODIFI_DATE,BSFLAG) ";
             string audit = ",'','','[0-9: -]{19}','[0-9: -]{19}','0'\\)";
             string[] lines = log.Split('\r').Where(l => l.Length > 0).ToArray();
-            Assert.Equal(3, lines.Length);
-            Assert.Matches("^【信息】插入数据的Sql语句：" + Regex.Escape(columns + " Values(100.50,'2000-01-02','2024-05-06 00:00:00','") + "[0-9a-f]{32}','张三','WORK-1'" + audit + "$", lines[0]);
-            Assert.Matches("^【信息】插入数据的Sql语句：" + Regex.Escape(columns + " Values(null,'','','") + "[0-9a-f]{32}','O''Neil','WORK-1'" + audit + "$", lines[1]);
-            Assert.Equal("【信息】数据导入完成。", lines[2]);
+            Assert.Equal(4, lines.Length);
+            Assert.Matches("^【信息】插入数据的Sql语句：" + Regex.Escape(columns + " Values(12345678.91,'2000-01-02','2024-05-06 12:00:00','") + "[0-9a-f]{32}','张三','well','WORK-1'" + audit + "$", lines[0]);
+            Assert.Matches("^【信息】插入数据的Sql语句：" + Regex.Escape(columns + " Values(null,'','','") + "[0-9a-f]{32}','','well','WORK-1'" + audit + "$", lines[1]);
+            Assert.Matches("^【信息】插入数据的Sql语句：" + Regex.Escape(columns + " Values(null,'','','") + "[0-9a-f]{32}','O''Neil','well','WORK-1'" + audit + "$", lines[2]);
+            Assert.Equal("【信息】数据导入完成。", lines[3]);
         }
 
         [Fact]
@@ -140,9 +143,12 @@ namespace QuaviNex.Tests
             var fields = new ArrayList { new FieldDic { FieldName = "BALANCE", Title = "余额" } };
             Dialogs.Answer(() => ExcelOperation.ExcelOut(Members(), "members", fields), Dialogs.ChooseFile(picked), Dialogs.Close(captions));
 
-            Assert.Equal(new[] { "", "" }, captions);
             Assert.Equal(new[] { new[] { "数据导出" }, new[] { "NAME", "BALANCE" }, new[] { "张三", "100.5" }, new[] { "李四", "8" } }, Cells(all));
             Assert.Equal(new[] { new[] { "数据导出" }, new[] { "余额" }, new[] { "100.5" }, new[] { "8" } }, Cells(picked));
+            // Choosing the existing file again and confirming its replacement replaces it.
+            Dialogs.Answer(() => ExcelOperation.ExcelOut(Members(), "members", fields), Dialogs.ChooseFile(all), Dialogs.Close(captions), Dialogs.Close(captions));
+            Assert.Equal(Cells(picked), Cells(all));
+            Assert.Equal(new[] { "", "", "Save", "" }, captions);
             using (var document = SpreadsheetDocument.Open(picked, false))
                 Assert.Equal(1u, OpenXmlHelper.GetFirstSheetData(document, null).Descendants<Cell>().Last().StyleIndex.Value);
         }
@@ -175,18 +181,20 @@ namespace QuaviNex.Tests
         {
             string log = NewPath(".log");
             Environment.SetEnvironmentVariable("QUAVINEX_EXCEL_LOG", log);
-            string[] paths = { NewPath(".xlsx"), NewPath(".xlsx"), NewPath(".xlsx") };
+            string[] paths = { NewPath(".xlsx"), NewPath(".xlsx"), NewPath(".xlsx"), NewPath(".xlsx") };
             string msg = null;
             Assert.True(ExcelHelper.DataGridViewExportToExcel(new DataGridViewX { DataSource = Members() }, paths[0], ref msg));
             Assert.True(ExcelHelper.DataGridViewExportToExcel(new DataGridView { DataSource = new DataView(Members(), "BALANCE = '8'", "", DataViewRowState.CurrentRows) }, paths[1], ref msg));
             Assert.True(ExcelHelper.DataGridViewExportToExcel(Members(), paths[2], ref msg));
+            Assert.True(ExcelHelper.DataGridViewExportToExcel(new DataGridViewX { DataSource = new BindingSource { DataSource = Members() } }, paths[3], ref msg));
             Assert.Equal("", msg);
 
             var header = new[] { "NAME", "BALANCE" };
             Assert.Equal(new[] { header, new[] { "张三", "100.5" }, new[] { "李四", "8" } }, Cells(paths[0]));
             Assert.Equal(new[] { header, new[] { "李四", "8" } }, Cells(paths[1]));
             Assert.Equal(Cells(paths[0]), Cells(paths[2]));
-            for (int i = 0; i < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < 3); i++)
+            Assert.Equal(Cells(paths[0]), Cells(paths[3]));
+            for (int i = 0; i < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < 4); i++)
                 System.Threading.Thread.Sleep(100);
             Assert.Equal(paths, File.ReadAllLines(log));
         }
