@@ -179,8 +179,7 @@ namespace QuaviNex.Common
                         // network class key.
                         string path = connectionName + n.Id + @"\Connection";
 
-                        RegistryKey rk = Registry.LocalMachine.OpenSubKey(path, false);
-
+                        using (RegistryKey rk = Registry.LocalMachine.OpenSubKey(path, false))
                         if (rk != null)
                         {
                             string PnpInstanceID = rk.GetValue("PnpInstanceID", "").ToString();
@@ -311,9 +310,8 @@ namespace QuaviNex.Common
             }
             catch (Exception ex)
             {
-                // On failure the exception message is returned in place of an address, so callers
-                // cannot rely on the value parsing as an IP.
-                return ex.Message;
+                // On failure no address is returned, as when the host has no IPv4 address.
+                return "";
             }
 
 
@@ -461,18 +459,20 @@ namespace QuaviNex.Common
             try
             {
                 var url = System.Configuration.ConfigurationManager.AppSettings["IpInfoUrl"] ?? "http://pv.sohu.com/cityjson?ie=utf-8";
-                var myWebClient = new WebClient();
-                myWebClient.Encoding = Encoding.Default;
-                // UploadString sends a POST with an empty body. The response decoding uses the
-                // ANSI code page set above.
-                string pageHtml = myWebClient.UploadString(url, "");
-                if (pageHtml != null)
+                using (var myWebClient = new WebClient())
                 {
-                    // Cuts from the first "{" to the first "}", so the object must not contain
-                    // nested braces. If either brace is missing, Substring throws and the method
-                    // returns null.
-                    pageHtml = pageHtml.Substring(pageHtml.IndexOf("{"), pageHtml.IndexOf("}") - pageHtml.IndexOf("{") + 1);
-                    dict = JSONStringToDictionary(pageHtml);
+                    myWebClient.Encoding = Encoding.UTF8;
+                    // UploadString sends a POST with an empty body. A response that names no charset
+                    // is decoded as UTF-8, which the URL's ie=utf-8 asks for.
+                    string pageHtml = myWebClient.UploadString(url, "");
+                    if (pageHtml != null)
+                    {
+                        // Cuts from the first "{" to the first "}", so the object must not contain
+                        // nested braces. If either brace is missing, Substring throws and the method
+                        // returns null.
+                        pageHtml = pageHtml.Substring(pageHtml.IndexOf("{"), pageHtml.IndexOf("}") - pageHtml.IndexOf("{") + 1);
+                        dict = JSONStringToDictionary(pageHtml);
+                    }
                 }
 
 

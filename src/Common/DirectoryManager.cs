@@ -37,6 +37,11 @@ namespace QuaviNex.Common
                     }
                 }
             }
+            else if (dir[0].Length > 0 && !dir[0].EndsWith(":"))
+            {
+                // A relative path with one folder, such as "a\f.txt", creates that folder.
+                Directory.CreateDirectory(dir[0]);
+            }
         }
     }
 }

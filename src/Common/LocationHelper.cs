@@ -37,6 +37,7 @@ namespace QuaviNex.Common
 				text = "地理未知";
 				result = false;
 			}
+			geoCoordinateWatcher.Dispose();
 			LogHelper.WriteInfoLog(typeof(LocationHelper), text);
 			return result;
 		}

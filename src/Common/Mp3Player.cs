@@ -48,9 +48,11 @@ namespace QuaviNex.Common
                 // file is absent. Any I/O failure is swallowed and the instance is still built.
                 if (!File.Exists(musicFile))
                 {
-                    FileStream fileStream = new FileStream(musicFile, FileMode.Create);
-                    fileStream.Write(music, 0, music.Length);
-                    fileStream.Close();
+                    using (FileStream fileStream = new FileStream(musicFile, FileMode.Create))
+                    {
+                        fileStream.Write(music, 0, music.Length);
+                        fileStream.Close();
+                    }
                 }
             }
             catch (Exception)

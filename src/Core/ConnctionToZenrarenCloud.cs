@@ -95,12 +95,13 @@ namespace QuaviNex.Core
                 {
                     Dictionary<string, object> post_result = JsonHelper.FromJson<Dictionary<string, object>>(postContent);
 
-                    LogHelper.WriteInfoLog(typeof(ZenrarenCloudConnectionManager), "zenrarenCloudShopOnline dictMessageResult = " + post_result);
+                    LogHelper.WriteInfoLog(typeof(ZenrarenCloudConnectionManager), "zenrarenCloudShopOnline dictMessageResult = " + postContent);
 
                     // errcode is compared as text, so both a numeric 0 and a string "0" in the
                     // reply count as success.
                     if (post_result != null && post_result.ContainsKey("errcode") && post_result["errcode"].ToString() == "0" && post_result.ContainsKey("result"))
                     {
+                        result = true;
                         //{"errcode":0,"errmsg":"数据提交成功","result":{"stop":"0"}}
                         Dictionary<string, object> result_info = JsonHelper.FromJson<Dictionary<string, object>>(post_result["result"].ToString());
                         if (result_info != null && result_info.ContainsKey("stop"))
@@ -186,12 +187,12 @@ namespace QuaviNex.Core
                 JObject job = (JObject)JsonConvert.DeserializeObject(resultHtml);
                 // Success requires errcode "0". Any other errcode leaves the result false and uses
                 // the server's errmsg as msg when one is present.
-                if (job != null && job["errcode"].ToString() == "0")
+                if (job != null && job["errcode"]?.ToString() == "0")
                 {
                     msg = "用户反馈信息提交成功，谢谢您的宝贵意见！";
                     bsuccessResult = true;
                 }
-                else if (job["errmsg"] != null)
+                else if (job != null && job["errmsg"] != null)
                 {
                     msg = job["errmsg"].ToString();
                 }

@@ -62,22 +62,23 @@ namespace QuaviNex.Core
             try
             {
                 string[] files = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log"));
-                if (files == null || files.Length == 0)
+                // With no files of its own the main folder is skipped, and Log\Host below is
+                // still cleaned.
+                if (files != null && files.Length != 0)
                 {
-                    return;
-                }
-                string[] array = files;
-                foreach (string fi in array)
-                {
-                    FileInfo fileInfo = new FileInfo(fi);
-                    if (fileInfo != null && fileInfo.LastWriteTime.AddDays(iKeepDays) < DateTime.Now)
+                    string[] array = files;
+                    foreach (string fi in array)
                     {
-                        try
+                        FileInfo fileInfo = new FileInfo(fi);
+                        if (fileInfo != null && fileInfo.LastWriteTime.AddDays(iKeepDays) < DateTime.Now)
                         {
-                            File.Delete(fi);
-                        }
-                        catch
-                        {
+                            try
+                            {
+                                File.Delete(fi);
+                            }
+                            catch
+                            {
+                            }
                         }
                     }
                 }
@@ -168,7 +169,7 @@ namespace QuaviNex.Core
                 {
                     list2.AddRange(files2.ToList());
                 }
-                if (list2 == null && list2.Count > 0)
+                if (list2 == null || list2.Count == 0)
                 {
                     if (list != null)
                     {

@@ -26,8 +26,8 @@ namespace QuaviNex.Log
         private static LoggerType clientType = LoggerType.ServerHostLog;
 
         /// <summary>
-        /// Overwritten by every Write call and by InitLogger, so it holds whichever logger was
-        /// picked most recently.
+        /// Set by InitLogger to the mode's main logger; each Write call picks its logger into a
+        /// local of the same name, so threads writing at once do not swap loggers.
         /// </summary>
         private static log4net.ILog currLogger;
 
@@ -53,7 +53,7 @@ namespace QuaviNex.Log
         {
             // Before InitLogger runs, clientType defaults to ServerHostLog and every field is
             // null, so the fallback branch is taken.
-            currLogger = GetLogInstance(t);
+            log4net.ILog currLogger = GetLogInstance(t);
             if (currLogger != null)
             {
                 // The prefix is added only here; the fallback logger is already named after the
@@ -72,7 +72,7 @@ namespace QuaviNex.Log
 
         public static void WriteInfoLog(Type t, string msg)
         {
-            currLogger = GetLogInstance(t);
+            log4net.ILog currLogger = GetLogInstance(t);
             if (currLogger != null)
             {
                 msg = t.ToString() + " " + msg;
@@ -93,7 +93,7 @@ namespace QuaviNex.Log
         public static void WriteWarningLog(Type t, string msg, Exception ex = null)
         {
 
-            currLogger = GetLogInstance(t);
+            log4net.ILog currLogger = GetLogInstance(t);
             if (currLogger != null)
             {
                 msg = t.ToString() + " " + msg;
@@ -112,7 +112,7 @@ namespace QuaviNex.Log
         /// <param name="ex"></param>
         public static void WriteErrorLog(Type t, string msg, Exception ex = null)
         {
-            currLogger = GetLogInstance(t);
+            log4net.ILog currLogger = GetLogInstance(t);
             if (currLogger != null)
             {
                 msg = t.ToString() + " " + msg;
@@ -165,7 +165,7 @@ namespace QuaviNex.Log
                 currLogger = ServerHostLogger;
             }
 
-            // The logger name is read before WriteDebugLog reassigns currLogger. In server mode,
+            // The logger name is read from the field InitLogger set. In server mode,
             // "quavinex.log.loghelper" matches no prefix, so this line goes to ServerHostLog.
             LogHelper.WriteDebugLog(typeof(LogHelper), clientType.ToString() + " --- " + currLogger.Logger.Name);
         }

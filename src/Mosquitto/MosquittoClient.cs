@@ -103,15 +103,17 @@ namespace QuaviNex.Mosquitto
             if (isDebug)
                 debugStr = "true";
 
+            // The topic, user name and password are escaped, so a # wildcard or a reserved
+            // character in them reaches Arguments whole.
             mArguments = new Arguments(new Uri(string.Format(
                 "mqtt://{0}:{1}/{2}?debug={3}&qos={4}&username={5}&password={6}&keepalive={7}&clean=true",
                 host, //服务器IP或域名
                 port, //服务器端口号
-                topicname, //订阅主题
+                Uri.EscapeDataString(topicname), //订阅主题
                 debugStr, //调试模式
                 (int) qos, //Qos等级
-                username, //用户名
-                passwrod, //密码
+                Uri.EscapeDataString(username), //用户名
+                Uri.EscapeDataString(passwrod), //密码
                 60 //保持心跳时间，单位：（秒）
             )) //以上URL的参数
                 , Process.GetCurrentProcess().Id); //返回本进程的进程ID
@@ -135,6 +137,9 @@ namespace QuaviNex.Mosquitto
             // Connect so that callbacks raised during the connect attempt are not missed.
             try
             {
+                // A client from an earlier call is released before it is replaced.
+                mqtt_Disconnect();
+
                 // The client is built from the parsed Id and Clean settings, and Clean is always
                 // true here because clean=true is fixed in the URI.
                 mMosquitto = MosquittoFactory.Default(mArguments.Id, mArguments.Clean);

@@ -33,7 +33,7 @@ namespace System.Device.Location
         public T Location { get; }
     }
 
-    public class GeoCoordinateWatcher
+    public class GeoCoordinateWatcher : IDisposable
     {
         public GeoPosition<GeoCoordinate> Position { get; private set; } = new GeoPosition<GeoCoordinate>(GeoCoordinate.Unknown);
 
@@ -48,6 +48,11 @@ namespace System.Device.Location
                 Position = new GeoPosition<GeoCoordinate>(new GeoCoordinate(latitude, longitude));
             }
             return !Position.Location.IsUnknown;
+        }
+
+        /// <summary>Stops watching; the stand-in reads the position only in TryStart, so nothing runs.</summary>
+        public void Dispose()
+        {
         }
     }
 }

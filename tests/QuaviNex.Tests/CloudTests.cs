@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Text;
 using QuaviNex.Common;
 using QuaviNex.Core;
 using Xunit;
@@ -13,7 +15,7 @@ namespace QuaviNex.Tests
         static string StopLine(string dogId)
         {
             Assert.NotNull(StandIns.Cloud);
-            ZenrarenCloudConnectionManager.ConnctionToZenrarenCloud(true, dogId, 8, 0, "1.0");
+            Assert.True(ZenrarenCloudConnectionManager.ConnctionToZenrarenCloud(true, dogId, 8, 0, "1.0"));
             string[] lines = File.ReadAllLines(IniPath);
             return Array.Find(lines, l => l.StartsWith(CEncoder.Encode("stop") + "="));
         }
@@ -63,6 +65,31 @@ namespace QuaviNex.Tests
             var model = new UserFeedbackModel { shopPhone = "13800000000", content = "x" };
             Assert.False(ZenrarenCloudConnectionManager.SubmitUserFeedbackToZenrarenCloud(model, out string msg));
             Assert.Equal("您的网络可能存在问题暂时无法提交,请稍后再试！", msg);
+        }
+
+        [Fact]
+        public void FeedbackWithAnEmptyOrNullReplyOrNoErrcodeFails()
+        {
+            StandIns.StopCloud();
+            using (var server = new HttpListener())
+            {
+                server.Prefixes.Add("http://127.0.0.1:18931/");
+                server.Start();
+                foreach (string reply in new[] { "", "null", "{}" })
+                {
+                    var answered = server.GetContextAsync().ContinueWith(context =>
+                    {
+                        byte[] bytes = Encoding.UTF8.GetBytes(reply);
+                        context.Result.Response.KeepAlive = false;
+                        context.Result.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                        context.Result.Response.Close();
+                    });
+                    var model = new UserFeedbackModel { shopPhone = "13800000000", content = "x" };
+                    Assert.False(ZenrarenCloudConnectionManager.SubmitUserFeedbackToZenrarenCloud(model, out string msg));
+                    Assert.Equal("", msg);
+                    answered.Wait();
+                }
+            }
         }
 
         [Fact]

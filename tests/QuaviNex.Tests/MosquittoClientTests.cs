@@ -40,9 +40,9 @@ namespace QuaviNex.Tests
             }
         }
 
-        void ConnectAndWait()
+        void ConnectAndWait(string subscription)
         {
-            Assert.True(MosquittoClient.mqtt_Connect("127.0.0.1", Port, Qos.AtLeastOnce, topic, true, User, Password));
+            Assert.True(MosquittoClient.mqtt_Connect("127.0.0.1", Port, Qos.AtLeastOnce, subscription, true, User, Password));
             Assert.True(connections.TryTake(out ConnectionResult result, 10000));
             Assert.Equal(ConnectionResult.Success, result);
         }
@@ -50,11 +50,11 @@ namespace QuaviNex.Tests
         [Fact]
         public void PublishedMessageReachesTheDelegate()
         {
-            ConnectAndWait();
+            ConnectAndWait(topic + "/#");
             System.Threading.Thread.Sleep(500);
-            Assert.Equal(0, Run("mosquitto_pub", "-t " + topic + " -m \"hello mqtt\"", out _));
+            Assert.Equal(0, Run("mosquitto_pub", "-t " + topic + "/news -m \"hello mqtt\"", out _));
             Assert.True(messages.TryTake(out string message, 10000));
-            Assert.Equal(topic + " hello mqtt", message);
+            Assert.Equal(topic + "/news hello mqtt", message);
             Assert.True(MosquittoClient.mqtt_Disconnect());
             Assert.False(MosquittoClient.mqtt_Disconnect());
         }
@@ -63,7 +63,7 @@ namespace QuaviNex.Tests
         public void RetainedMessageIsClearedNotForwarded()
         {
             Assert.Equal(0, Run("mosquitto_pub", "-r -t " + topic + " -m old", out _));
-            ConnectAndWait();
+            ConnectAndWait(topic);
             // Only the clearing publish, which is empty, comes back to the client.
             while (messages.TryTake(out string message, 2000))
                 Assert.Equal(topic + " ", message);
