@@ -36,7 +36,8 @@ namespace QuaviNex.Core
 
         /// <summary>
         /// Posts the shop's online status and machine details to shopOnline.do. When the reply
-        /// carries errcode 0 and a "stop" value, that value is written to local_config.ini.
+        /// carries errcode 0 and a "stop" value, that value is written to local_config.ini. Returns
+        /// true when the reply carries errcode 0 and a result.
         /// </summary>
         public static bool ConnctionToZenrarenCloud(bool bLoginResult, string shopId, int soft_type, int client_type, string clientVersion)
         {

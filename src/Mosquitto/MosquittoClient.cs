@@ -109,7 +109,7 @@ namespace QuaviNex.Mosquitto
                 "mqtt://{0}:{1}/{2}?debug={3}&qos={4}&username={5}&password={6}&keepalive={7}&clean=true",
                 host, //服务器IP或域名
                 port, //服务器端口号
-                Uri.EscapeDataString(topicname), //订阅主题
+                Uri.EscapeDataString(topicname ?? ""), //订阅主题
                 debugStr, //调试模式
                 (int) qos, //Qos等级
                 Uri.EscapeDataString(username), //用户名
