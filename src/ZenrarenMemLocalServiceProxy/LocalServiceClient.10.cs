@@ -67,17 +67,17 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
             // The three delegates are created once and reused by every later call, so repeated
             // async calls do not allocate new delegates; they are created lazily and without
             // locking, so a race between two first calls only builds a duplicate delegate.
-            if ((this.AjuMGf1NVf == null)) {
-                this.AjuMGf1NVf = new BeginOperationDelegate(this.OnBeginStartCheckWebSystemStatus);
+            if ((this.onBeginStartCheckWebSystemStatusDelegate == null)) {
+                this.onBeginStartCheckWebSystemStatusDelegate = new BeginOperationDelegate(this.OnBeginStartCheckWebSystemStatus);
             }
-            if ((this.oY2MuIv9Mb == null)) {
-                this.oY2MuIv9Mb = new EndOperationDelegate(this.OnEndStartCheckWebSystemStatus);
+            if ((this.onEndStartCheckWebSystemStatusDelegate == null)) {
+                this.onEndStartCheckWebSystemStatusDelegate = new EndOperationDelegate(this.OnEndStartCheckWebSystemStatus);
             }
-            if ((this.h2kMzvBTlx == null)) {
-                this.h2kMzvBTlx = new System.Threading.SendOrPostCallback(this.OnStartCheckWebSystemStatusCompleted);
+            if ((this.onStartCheckWebSystemStatusCompletedDelegate == null)) {
+                this.onStartCheckWebSystemStatusCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnStartCheckWebSystemStatusCompleted);
             }
-            base.InvokeAsync(this.AjuMGf1NVf, new object[] {
-                        scode}, this.oY2MuIv9Mb, this.h2kMzvBTlx, userState);
+            base.InvokeAsync(this.onBeginStartCheckWebSystemStatusDelegate, new object[] {
+                        scode}, this.onEndStartCheckWebSystemStatusDelegate, this.onStartCheckWebSystemStatusCompletedDelegate, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -133,18 +133,18 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetServerDeviceInfoAsync(object userState) {
-            if ((this.QiNVkZUxRD == null)) {
-                this.QiNVkZUxRD = new BeginOperationDelegate(this.OnBeginGetServerDeviceInfo);
+            if ((this.onBeginGetServerDeviceInfoDelegate == null)) {
+                this.onBeginGetServerDeviceInfoDelegate = new BeginOperationDelegate(this.OnBeginGetServerDeviceInfo);
             }
-            if ((this.axGVrQbr0C == null)) {
-                this.axGVrQbr0C = new EndOperationDelegate(this.OnEndGetServerDeviceInfo);
+            if ((this.onEndGetServerDeviceInfoDelegate == null)) {
+                this.onEndGetServerDeviceInfoDelegate = new EndOperationDelegate(this.OnEndGetServerDeviceInfo);
             }
-            if ((this.kVZV600OMS == null)) {
-                this.kVZV600OMS = new System.Threading.SendOrPostCallback(this.OnGetServerDeviceInfoCompleted);
+            if ((this.onGetServerDeviceInfoCompletedDelegate == null)) {
+                this.onGetServerDeviceInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetServerDeviceInfoCompleted);
             }
             // No input values are passed because the operation takes no parameters;
             // OnBeginGetServerDeviceInfo ignores inValues.
-            base.InvokeAsync(this.QiNVkZUxRD, null, this.axGVrQbr0C, this.kVZV600OMS, userState);
+            base.InvokeAsync(this.onBeginGetServerDeviceInfoDelegate, null, this.onEndGetServerDeviceInfoDelegate, this.onGetServerDeviceInfoCompletedDelegate, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -195,16 +195,16 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void StartVendingMachineServiceAsync(object userState) {
-            if ((this.xJ6VBOMsMg == null)) {
-                this.xJ6VBOMsMg = new BeginOperationDelegate(this.OnBeginStartVendingMachineService);
+            if ((this.onBeginStartVendingMachineServiceDelegate == null)) {
+                this.onBeginStartVendingMachineServiceDelegate = new BeginOperationDelegate(this.OnBeginStartVendingMachineService);
             }
-            if ((this.OFxVCP2kLD == null)) {
-                this.OFxVCP2kLD = new EndOperationDelegate(this.OnEndStartVendingMachineService);
+            if ((this.onEndStartVendingMachineServiceDelegate == null)) {
+                this.onEndStartVendingMachineServiceDelegate = new EndOperationDelegate(this.OnEndStartVendingMachineService);
             }
-            if ((this.k6xVXwTdtG == null)) {
-                this.k6xVXwTdtG = new System.Threading.SendOrPostCallback(this.OnStartVendingMachineServiceCompleted);
+            if ((this.onStartVendingMachineServiceCompletedDelegate == null)) {
+                this.onStartVendingMachineServiceCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnStartVendingMachineServiceCompleted);
             }
-            base.InvokeAsync(this.xJ6VBOMsMg, null, this.OFxVCP2kLD, this.k6xVXwTdtG, userState);
+            base.InvokeAsync(this.onBeginStartVendingMachineServiceDelegate, null, this.onEndStartVendingMachineServiceDelegate, this.onStartVendingMachineServiceCompletedDelegate, userState);
         }
     }
 }

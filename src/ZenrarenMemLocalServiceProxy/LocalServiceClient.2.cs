@@ -9,23 +9,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<LoginServerCompletedEventArgs> LoginServerCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<LoginServerCompletedEventArgs> inlineValue = this.b8SVMnKOYD;
+                System.EventHandler<LoginServerCompletedEventArgs> inlineValue = this.loginServerCompleted;
                 System.EventHandler<LoginServerCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<LoginServerCompletedEventArgs> inlineHandler = ((System.EventHandler<LoginServerCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.b8SVMnKOYD, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.loginServerCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<LoginServerCompletedEventArgs> inlineValue = this.b8SVMnKOYD;
+                System.EventHandler<LoginServerCompletedEventArgs> inlineValue = this.loginServerCompleted;
                 System.EventHandler<LoginServerCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<LoginServerCompletedEventArgs> inlineHandler = ((System.EventHandler<LoginServerCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.b8SVMnKOYD, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.loginServerCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -35,23 +35,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> LogoutServerCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.aU2VVHIhrs;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.logoutServerCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.aU2VVHIhrs, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.logoutServerCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.aU2VVHIhrs;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.logoutServerCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.aU2VVHIhrs, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.logoutServerCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -61,23 +61,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<KeepLiveToServerCompletedEventArgs> KeepLiveToServerCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<KeepLiveToServerCompletedEventArgs> inlineValue = this.IMIVcJRZjN;
+                System.EventHandler<KeepLiveToServerCompletedEventArgs> inlineValue = this.keepLiveToServerCompleted;
                 System.EventHandler<KeepLiveToServerCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<KeepLiveToServerCompletedEventArgs> inlineHandler = ((System.EventHandler<KeepLiveToServerCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.IMIVcJRZjN, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.keepLiveToServerCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<KeepLiveToServerCompletedEventArgs> inlineValue = this.IMIVcJRZjN;
+                System.EventHandler<KeepLiveToServerCompletedEventArgs> inlineValue = this.keepLiveToServerCompleted;
                 System.EventHandler<KeepLiveToServerCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<KeepLiveToServerCompletedEventArgs> inlineHandler = ((System.EventHandler<KeepLiveToServerCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.IMIVcJRZjN, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.keepLiveToServerCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -87,23 +87,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<GetOnlineClientCompletedEventArgs> GetOnlineClientCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<GetOnlineClientCompletedEventArgs> inlineValue = this.BMLVNdVA2N;
+                System.EventHandler<GetOnlineClientCompletedEventArgs> inlineValue = this.getOnlineClientCompleted;
                 System.EventHandler<GetOnlineClientCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<GetOnlineClientCompletedEventArgs> inlineHandler = ((System.EventHandler<GetOnlineClientCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.BMLVNdVA2N, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getOnlineClientCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<GetOnlineClientCompletedEventArgs> inlineValue = this.BMLVNdVA2N;
+                System.EventHandler<GetOnlineClientCompletedEventArgs> inlineValue = this.getOnlineClientCompleted;
                 System.EventHandler<GetOnlineClientCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<GetOnlineClientCompletedEventArgs> inlineHandler = ((System.EventHandler<GetOnlineClientCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.BMLVNdVA2N, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getOnlineClientCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -113,23 +113,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> AddShopToZenrarenCloudCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> inlineValue = this.V57VIX8RcC;
+                System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> inlineValue = this.addShopToZenrarenCloudCompleted;
                 System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> inlineHandler = ((System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.V57VIX8RcC, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.addShopToZenrarenCloudCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> inlineValue = this.V57VIX8RcC;
+                System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> inlineValue = this.addShopToZenrarenCloudCompleted;
                 System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> inlineHandler = ((System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.V57VIX8RcC, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.addShopToZenrarenCloudCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -139,23 +139,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<BingdingShopInfoCompletedEventArgs> BingdingShopInfoCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<BingdingShopInfoCompletedEventArgs> inlineValue = this.DCfVhlU47I;
+                System.EventHandler<BingdingShopInfoCompletedEventArgs> inlineValue = this.bingdingShopInfoCompleted;
                 System.EventHandler<BingdingShopInfoCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<BingdingShopInfoCompletedEventArgs> inlineHandler = ((System.EventHandler<BingdingShopInfoCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.DCfVhlU47I, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.bingdingShopInfoCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<BingdingShopInfoCompletedEventArgs> inlineValue = this.DCfVhlU47I;
+                System.EventHandler<BingdingShopInfoCompletedEventArgs> inlineValue = this.bingdingShopInfoCompleted;
                 System.EventHandler<BingdingShopInfoCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<BingdingShopInfoCompletedEventArgs> inlineHandler = ((System.EventHandler<BingdingShopInfoCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.DCfVhlU47I, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.bingdingShopInfoCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -165,23 +165,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<RemoveBingdingShopCompletedEventArgs> RemoveBingdingShopCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<RemoveBingdingShopCompletedEventArgs> inlineValue = this.RR1VoGsB9l;
+                System.EventHandler<RemoveBingdingShopCompletedEventArgs> inlineValue = this.removeBingdingShopCompleted;
                 System.EventHandler<RemoveBingdingShopCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<RemoveBingdingShopCompletedEventArgs> inlineHandler = ((System.EventHandler<RemoveBingdingShopCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.RR1VoGsB9l, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.removeBingdingShopCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<RemoveBingdingShopCompletedEventArgs> inlineValue = this.RR1VoGsB9l;
+                System.EventHandler<RemoveBingdingShopCompletedEventArgs> inlineValue = this.removeBingdingShopCompleted;
                 System.EventHandler<RemoveBingdingShopCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<RemoveBingdingShopCompletedEventArgs> inlineHandler = ((System.EventHandler<RemoveBingdingShopCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.RR1VoGsB9l, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.removeBingdingShopCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -191,23 +191,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<GetTimeCompletedEventArgs> GetTimeCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<GetTimeCompletedEventArgs> inlineValue = this.R9lV1I7SIW;
+                System.EventHandler<GetTimeCompletedEventArgs> inlineValue = this.getTimeCompleted;
                 System.EventHandler<GetTimeCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<GetTimeCompletedEventArgs> inlineHandler = ((System.EventHandler<GetTimeCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.R9lV1I7SIW, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getTimeCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<GetTimeCompletedEventArgs> inlineValue = this.R9lV1I7SIW;
+                System.EventHandler<GetTimeCompletedEventArgs> inlineValue = this.getTimeCompleted;
                 System.EventHandler<GetTimeCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<GetTimeCompletedEventArgs> inlineHandler = ((System.EventHandler<GetTimeCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.R9lV1I7SIW, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getTimeCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -217,23 +217,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<GetShopAgentInfoCompletedEventArgs> GetShopAgentInfoCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<GetShopAgentInfoCompletedEventArgs> inlineValue = this.FskVf7rYSq;
+                System.EventHandler<GetShopAgentInfoCompletedEventArgs> inlineValue = this.getShopAgentInfoCompleted;
                 System.EventHandler<GetShopAgentInfoCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<GetShopAgentInfoCompletedEventArgs> inlineHandler = ((System.EventHandler<GetShopAgentInfoCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.FskVf7rYSq, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getShopAgentInfoCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<GetShopAgentInfoCompletedEventArgs> inlineValue = this.FskVf7rYSq;
+                System.EventHandler<GetShopAgentInfoCompletedEventArgs> inlineValue = this.getShopAgentInfoCompleted;
                 System.EventHandler<GetShopAgentInfoCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<GetShopAgentInfoCompletedEventArgs> inlineHandler = ((System.EventHandler<GetShopAgentInfoCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.FskVf7rYSq, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getShopAgentInfoCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -243,23 +243,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> GetShopInfoCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.eb3VJ9HkcP;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.getShopInfoCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.eb3VJ9HkcP, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getShopInfoCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.eb3VJ9HkcP;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.getShopInfoCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.eb3VJ9HkcP, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getShopInfoCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -269,23 +269,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> StartCheckShopStatusCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.fGmV0GJkle;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.startCheckShopStatusCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.fGmV0GJkle, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.startCheckShopStatusCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.fGmV0GJkle;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.startCheckShopStatusCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.fGmV0GJkle, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.startCheckShopStatusCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -295,23 +295,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenTableCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.bsuVKZUk1p;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.openTableCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.bsuVKZUk1p, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.openTableCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.bsuVKZUk1p;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.openTableCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.bsuVKZUk1p, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.openTableCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -321,23 +321,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<GetCurrentUserWorkCompletedEventArgs> GetCurrentUserWorkCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<GetCurrentUserWorkCompletedEventArgs> inlineValue = this.TNtVxKhBG3;
+                System.EventHandler<GetCurrentUserWorkCompletedEventArgs> inlineValue = this.getCurrentUserWorkCompleted;
                 System.EventHandler<GetCurrentUserWorkCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<GetCurrentUserWorkCompletedEventArgs> inlineHandler = ((System.EventHandler<GetCurrentUserWorkCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.TNtVxKhBG3, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getCurrentUserWorkCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<GetCurrentUserWorkCompletedEventArgs> inlineValue = this.TNtVxKhBG3;
+                System.EventHandler<GetCurrentUserWorkCompletedEventArgs> inlineValue = this.getCurrentUserWorkCompleted;
                 System.EventHandler<GetCurrentUserWorkCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<GetCurrentUserWorkCompletedEventArgs> inlineHandler = ((System.EventHandler<GetCurrentUserWorkCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.TNtVxKhBG3, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getCurrentUserWorkCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -347,23 +347,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> StartCurrentUserWorkCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.E31V4LwB0K;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.startCurrentUserWorkCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.E31V4LwB0K, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.startCurrentUserWorkCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.E31V4LwB0K;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.startCurrentUserWorkCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.E31V4LwB0K, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.startCurrentUserWorkCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -373,23 +373,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<GetServerWordUserSortCompletedEventArgs> GetServerWordUserSortCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<GetServerWordUserSortCompletedEventArgs> inlineValue = this.dIMVsJqMMI;
+                System.EventHandler<GetServerWordUserSortCompletedEventArgs> inlineValue = this.getServerWordUserSortCompleted;
                 System.EventHandler<GetServerWordUserSortCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<GetServerWordUserSortCompletedEventArgs> inlineHandler = ((System.EventHandler<GetServerWordUserSortCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.dIMVsJqMMI, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getServerWordUserSortCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<GetServerWordUserSortCompletedEventArgs> inlineValue = this.dIMVsJqMMI;
+                System.EventHandler<GetServerWordUserSortCompletedEventArgs> inlineValue = this.getServerWordUserSortCompleted;
                 System.EventHandler<GetServerWordUserSortCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<GetServerWordUserSortCompletedEventArgs> inlineHandler = ((System.EventHandler<GetServerWordUserSortCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.dIMVsJqMMI, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getServerWordUserSortCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -399,23 +399,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<GetNextWordUserCompletedEventArgs> GetNextWordUserCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<GetNextWordUserCompletedEventArgs> inlineValue = this.aDpVLXZcWh;
+                System.EventHandler<GetNextWordUserCompletedEventArgs> inlineValue = this.getNextWordUserCompleted;
                 System.EventHandler<GetNextWordUserCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<GetNextWordUserCompletedEventArgs> inlineHandler = ((System.EventHandler<GetNextWordUserCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.aDpVLXZcWh, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getNextWordUserCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<GetNextWordUserCompletedEventArgs> inlineValue = this.aDpVLXZcWh;
+                System.EventHandler<GetNextWordUserCompletedEventArgs> inlineValue = this.getNextWordUserCompleted;
                 System.EventHandler<GetNextWordUserCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<GetNextWordUserCompletedEventArgs> inlineHandler = ((System.EventHandler<GetNextWordUserCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.aDpVLXZcWh, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.getNextWordUserCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
@@ -425,23 +425,23 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetWordUserBellCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.Ln5VRtUyZh;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.setWordUserBellCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.Ln5VRtUyZh, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.setWordUserBellCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.Ln5VRtUyZh;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineValue = this.setWordUserBellCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler;
                 do {
                     eventHandler = inlineValue;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inlineHandler = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(eventHandler, value)));
-                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.Ln5VRtUyZh, inlineHandler, eventHandler);
+                    inlineValue = System.Threading.Interlocked.CompareExchange(ref this.setWordUserBellCompleted, inlineHandler, eventHandler);
                 }
                     while ((inlineValue != eventHandler));
             }

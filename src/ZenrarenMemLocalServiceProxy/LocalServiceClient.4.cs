@@ -23,7 +23,7 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
                 // Combine with a null field returns the new handler alone, so the first
                 // subscription needs no special case; adding the same handler twice makes it run
                 // twice per completion.
-                this.uRCV3yMhj6 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.uRCV3yMhj6, value)));
+                this.lockMemberCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.lockMemberCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
@@ -31,7 +31,7 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
                 // Remove takes away only the last matching occurrence of a handler added more than
                 // once, and leaves the field null when the final handler goes, so whatever raises
                 // the event has to check for null first.
-                this.uRCV3yMhj6 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.uRCV3yMhj6, value)));
+                this.lockMemberCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.lockMemberCompleted, value)));
             }
         }
         
@@ -42,12 +42,12 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> UnlockMemberCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bqFV8IwcVw = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.bqFV8IwcVw, value)));
+                this.unlockMemberCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.unlockMemberCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bqFV8IwcVw = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.bqFV8IwcVw, value)));
+                this.unlockMemberCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.unlockMemberCompleted, value)));
             }
         }
         
@@ -59,12 +59,12 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<GetSiteMemberStatusCompletedEventArgs> GetSiteMemberStatusCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.d7KVSbfhkr = ((System.EventHandler<GetSiteMemberStatusCompletedEventArgs>)(System.Delegate.Combine(this.d7KVSbfhkr, value)));
+                this.getSiteMemberStatusCompleted = ((System.EventHandler<GetSiteMemberStatusCompletedEventArgs>)(System.Delegate.Combine(this.getSiteMemberStatusCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.d7KVSbfhkr = ((System.EventHandler<GetSiteMemberStatusCompletedEventArgs>)(System.Delegate.Remove(this.d7KVSbfhkr, value)));
+                this.getSiteMemberStatusCompleted = ((System.EventHandler<GetSiteMemberStatusCompletedEventArgs>)(System.Delegate.Remove(this.getSiteMemberStatusCompleted, value)));
             }
         }
         
@@ -75,12 +75,12 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<GetServerDateTimeCompletedEventArgs> GetServerDateTimeCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.cE3VnFyQi9 = ((System.EventHandler<GetServerDateTimeCompletedEventArgs>)(System.Delegate.Combine(this.cE3VnFyQi9, value)));
+                this.getServerDateTimeCompleted = ((System.EventHandler<GetServerDateTimeCompletedEventArgs>)(System.Delegate.Combine(this.getServerDateTimeCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.cE3VnFyQi9 = ((System.EventHandler<GetServerDateTimeCompletedEventArgs>)(System.Delegate.Remove(this.cE3VnFyQi9, value)));
+                this.getServerDateTimeCompleted = ((System.EventHandler<GetServerDateTimeCompletedEventArgs>)(System.Delegate.Remove(this.getServerDateTimeCompleted, value)));
             }
         }
         
@@ -91,36 +91,36 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> InitAccessGateCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.U8FVjTJaJ7 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.U8FVjTJaJ7, value)));
+                this.initAccessGateCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.initAccessGateCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.U8FVjTJaJ7 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.U8FVjTJaJ7, value)));
+                this.initAccessGateCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.initAccessGateCompleted, value)));
             }
         }
         
         public event System.EventHandler<OpenAccessGateCompletedEventArgs> OpenAccessGateCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.QQWV28grUd = ((System.EventHandler<OpenAccessGateCompletedEventArgs>)(System.Delegate.Combine(this.QQWV28grUd, value)));
+                this.openAccessGateCompleted = ((System.EventHandler<OpenAccessGateCompletedEventArgs>)(System.Delegate.Combine(this.openAccessGateCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.QQWV28grUd = ((System.EventHandler<OpenAccessGateCompletedEventArgs>)(System.Delegate.Remove(this.QQWV28grUd, value)));
+                this.openAccessGateCompleted = ((System.EventHandler<OpenAccessGateCompletedEventArgs>)(System.Delegate.Remove(this.openAccessGateCompleted, value)));
             }
         }
         
         public event System.EventHandler<ManualOperateGateCompletedEventArgs> ManualOperateGateCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.CgTVwYlH8I = ((System.EventHandler<ManualOperateGateCompletedEventArgs>)(System.Delegate.Combine(this.CgTVwYlH8I, value)));
+                this.manualOperateGateCompleted = ((System.EventHandler<ManualOperateGateCompletedEventArgs>)(System.Delegate.Combine(this.manualOperateGateCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.CgTVwYlH8I = ((System.EventHandler<ManualOperateGateCompletedEventArgs>)(System.Delegate.Remove(this.CgTVwYlH8I, value)));
+                this.manualOperateGateCompleted = ((System.EventHandler<ManualOperateGateCompletedEventArgs>)(System.Delegate.Remove(this.manualOperateGateCompleted, value)));
             }
         }
         
@@ -131,24 +131,24 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<MakeAccessGateQrDataCompletedEventArgs> MakeAccessGateQrDataCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bQEVtSmWLC = ((System.EventHandler<MakeAccessGateQrDataCompletedEventArgs>)(System.Delegate.Combine(this.bQEVtSmWLC, value)));
+                this.makeAccessGateQrDataCompleted = ((System.EventHandler<MakeAccessGateQrDataCompletedEventArgs>)(System.Delegate.Combine(this.makeAccessGateQrDataCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bQEVtSmWLC = ((System.EventHandler<MakeAccessGateQrDataCompletedEventArgs>)(System.Delegate.Remove(this.bQEVtSmWLC, value)));
+                this.makeAccessGateQrDataCompleted = ((System.EventHandler<MakeAccessGateQrDataCompletedEventArgs>)(System.Delegate.Remove(this.makeAccessGateQrDataCompleted, value)));
             }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OperateLightsDeviceCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.FJ9VdT0Ws4 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.FJ9VdT0Ws4, value)));
+                this.operateLightsDeviceCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.operateLightsDeviceCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.FJ9VdT0Ws4 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.FJ9VdT0Ws4, value)));
+                this.operateLightsDeviceCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.operateLightsDeviceCompleted, value)));
             }
         }
         
@@ -159,24 +159,24 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetBussinessTimeCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.DBRVHyFITd = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.DBRVHyFITd, value)));
+                this.setBussinessTimeCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.setBussinessTimeCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.DBRVHyFITd = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.DBRVHyFITd, value)));
+                this.setBussinessTimeCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.setBussinessTimeCompleted, value)));
             }
         }
         
         public event System.EventHandler<GetGoodsInventoryCompletedEventArgs> GetGoodsInventoryCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.jg2VO9Rg1M = ((System.EventHandler<GetGoodsInventoryCompletedEventArgs>)(System.Delegate.Combine(this.jg2VO9Rg1M, value)));
+                this.getGoodsInventoryCompleted = ((System.EventHandler<GetGoodsInventoryCompletedEventArgs>)(System.Delegate.Combine(this.getGoodsInventoryCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.jg2VO9Rg1M = ((System.EventHandler<GetGoodsInventoryCompletedEventArgs>)(System.Delegate.Remove(this.jg2VO9Rg1M, value)));
+                this.getGoodsInventoryCompleted = ((System.EventHandler<GetGoodsInventoryCompletedEventArgs>)(System.Delegate.Remove(this.getGoodsInventoryCompleted, value)));
             }
         }
         
@@ -187,24 +187,24 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> InitAudoDeviceCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.PiCVE76E7V = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.PiCVE76E7V, value)));
+                this.initAudoDeviceCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.initAudoDeviceCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.PiCVE76E7V = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.PiCVE76E7V, value)));
+                this.initAudoDeviceCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.initAudoDeviceCompleted, value)));
             }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SendAudioDeviceDataCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.jZ7V5EincY = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.jZ7V5EincY, value)));
+                this.sendAudioDeviceDataCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.sendAudioDeviceDataCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.jZ7V5EincY = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.jZ7V5EincY, value)));
+                this.sendAudioDeviceDataCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.sendAudioDeviceDataCompleted, value)));
             }
         }
         
@@ -215,24 +215,24 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<GetAudioDeviceOnLineStateCompletedEventArgs> GetAudioDeviceOnLineStateCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.l81VUcMfXN = ((System.EventHandler<GetAudioDeviceOnLineStateCompletedEventArgs>)(System.Delegate.Combine(this.l81VUcMfXN, value)));
+                this.getAudioDeviceOnLineStateCompleted = ((System.EventHandler<GetAudioDeviceOnLineStateCompletedEventArgs>)(System.Delegate.Combine(this.getAudioDeviceOnLineStateCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.l81VUcMfXN = ((System.EventHandler<GetAudioDeviceOnLineStateCompletedEventArgs>)(System.Delegate.Remove(this.l81VUcMfXN, value)));
+                this.getAudioDeviceOnLineStateCompleted = ((System.EventHandler<GetAudioDeviceOnLineStateCompletedEventArgs>)(System.Delegate.Remove(this.getAudioDeviceOnLineStateCompleted, value)));
             }
         }
         
         public event System.EventHandler<GetAllAudoDeviceStateCompletedEventArgs> GetAllAudoDeviceStateCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.dSeVeqnOKl = ((System.EventHandler<GetAllAudoDeviceStateCompletedEventArgs>)(System.Delegate.Combine(this.dSeVeqnOKl, value)));
+                this.getAllAudoDeviceStateCompleted = ((System.EventHandler<GetAllAudoDeviceStateCompletedEventArgs>)(System.Delegate.Combine(this.getAllAudoDeviceStateCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.dSeVeqnOKl = ((System.EventHandler<GetAllAudoDeviceStateCompletedEventArgs>)(System.Delegate.Remove(this.dSeVeqnOKl, value)));
+                this.getAllAudoDeviceStateCompleted = ((System.EventHandler<GetAllAudoDeviceStateCompletedEventArgs>)(System.Delegate.Remove(this.getAllAudoDeviceStateCompleted, value)));
             }
         }
         
@@ -244,12 +244,12 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         public event System.EventHandler<GetDataUpdateStatusCompletedEventArgs> GetDataUpdateStatusCompleted {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.mO1Vvp0Py4 = ((System.EventHandler<GetDataUpdateStatusCompletedEventArgs>)(System.Delegate.Combine(this.mO1Vvp0Py4, value)));
+                this.getDataUpdateStatusCompleted = ((System.EventHandler<GetDataUpdateStatusCompletedEventArgs>)(System.Delegate.Combine(this.getDataUpdateStatusCompleted, value)));
             }
 
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.mO1Vvp0Py4 = ((System.EventHandler<GetDataUpdateStatusCompletedEventArgs>)(System.Delegate.Remove(this.mO1Vvp0Py4, value)));
+                this.getDataUpdateStatusCompleted = ((System.EventHandler<GetDataUpdateStatusCompletedEventArgs>)(System.Delegate.Remove(this.getDataUpdateStatusCompleted, value)));
             }
         }
     }

@@ -254,9 +254,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnLoginServerCompleted(object state) {
-            if ((this.b8SVMnKOYD != null)) {
+            if ((this.loginServerCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.b8SVMnKOYD(this, new LoginServerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.loginServerCompleted(this, new LoginServerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -311,9 +311,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnLogoutServerCompleted(object state) {
-            if ((this.aU2VVHIhrs != null)) {
+            if ((this.logoutServerCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.aU2VVHIhrs(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.logoutServerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -369,9 +369,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnKeepLiveToServerCompleted(object state) {
-            if ((this.IMIVcJRZjN != null)) {
+            if ((this.keepLiveToServerCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.IMIVcJRZjN(this, new KeepLiveToServerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.keepLiveToServerCompleted(this, new KeepLiveToServerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -426,9 +426,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnGetOnlineClientCompleted(object state) {
-            if ((this.BMLVNdVA2N != null)) {
+            if ((this.getOnlineClientCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.BMLVNdVA2N(this, new GetOnlineClientCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getOnlineClientCompleted(this, new GetOnlineClientCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnAddShopToZenrarenCloudCompleted(object state) {
-            if ((this.V57VIX8RcC != null)) {
+            if ((this.addShopToZenrarenCloudCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.V57VIX8RcC(this, new AddShopToZenrarenCloudCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addShopToZenrarenCloudCompleted(this, new AddShopToZenrarenCloudCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

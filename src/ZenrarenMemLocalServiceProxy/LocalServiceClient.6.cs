@@ -46,14 +46,14 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
             // When no handler is attached, the completed call is dropped here. This includes any
             // fault held in e.Error, so a failed bind goes unnoticed unless someone subscribes
             // before calling BingdingShopInfoAsync.
-            if ((this.DCfVhlU47I != null)) {
+            if ((this.bingdingShopInfoCompleted != null)) {
                 // InvokeAsync always passes an InvokeAsyncCompletedEventArgs as the state, so this
                 // cast holds for every callback raised through the delegate created in
                 // BingdingShopInfoAsync.
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is the array from End_BingdingShopInfo. When e.Error is set, the
                 // service result is not usable and the error should be checked first.
-                this.DCfVhlU47I(this, new BingdingShopInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bingdingShopInfoCompleted(this, new BingdingShopInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -131,9 +131,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         private void OnRemoveBingdingShopCompleted(object state) {
             // With no subscriber, the outcome of the unbind, including its bool result and any
             // error, is discarded.
-            if ((this.RR1VoGsB9l != null)) {
+            if ((this.removeBingdingShopCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.RR1VoGsB9l(this, new RemoveBingdingShopCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.removeBingdingShopCompleted(this, new RemoveBingdingShopCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -197,9 +197,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetTimeCompleted(object state) {
             // With no subscriber, the server time and any fault are discarded.
-            if ((this.R9lV1I7SIW != null)) {
+            if ((this.getTimeCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.R9lV1I7SIW(this, new GetTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTimeCompleted(this, new GetTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -261,9 +261,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetShopAgentInfoCompleted(object state) {
             // With no subscriber, the agent details and any fault are discarded.
-            if ((this.FskVf7rYSq != null)) {
+            if ((this.getShopAgentInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FskVf7rYSq(this, new GetShopAgentInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getShopAgentInfoCompleted(this, new GetShopAgentInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -326,9 +326,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         private void OnGetShopInfoCompleted(object state) {
             // With no subscriber, any fault from GetShopInfo is discarded, because the call has no
             // other way to report it.
-            if ((this.eb3VJ9HkcP != null)) {
+            if ((this.getShopInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.eb3VJ9HkcP(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.getShopInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -393,9 +393,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnStartCheckShopStatusCompleted(object state) {
             // With no subscriber, a failure to start the status check is silently dropped.
-            if ((this.fGmV0GJkle != null)) {
+            if ((this.startCheckShopStatusCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.fGmV0GJkle(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.startCheckShopStatusCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -461,9 +461,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnOpenTableCompleted(object state) {
             // With no subscriber, a failure to open the table is silently dropped.
-            if ((this.bsuVKZUk1p != null)) {
+            if ((this.openTableCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bsuVKZUk1p(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.openTableCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -526,9 +526,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetCurrentUserWorkCompleted(object state) {
             // With no subscriber, the work lists and any fault are discarded.
-            if ((this.TNtVxKhBG3 != null)) {
+            if ((this.getCurrentUserWorkCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.TNtVxKhBG3(this, new GetCurrentUserWorkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCurrentUserWorkCompleted(this, new GetCurrentUserWorkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -589,9 +589,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnStartCurrentUserWorkCompleted(object state) {
             // With no subscriber, a failure to start the work queue is silently dropped.
-            if ((this.E31V4LwB0K != null)) {
+            if ((this.startCurrentUserWorkCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.E31V4LwB0K(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.startCurrentUserWorkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -657,9 +657,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetServerWordUserSortCompleted(object state) {
             // With no subscriber, the sorted list and any fault are discarded.
-            if ((this.dIMVsJqMMI != null)) {
+            if ((this.getServerWordUserSortCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dIMVsJqMMI(this, new GetServerWordUserSortCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getServerWordUserSortCompleted(this, new GetServerWordUserSortCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

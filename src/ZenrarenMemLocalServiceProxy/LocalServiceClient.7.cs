@@ -65,12 +65,12 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
             // With no subscriber the result is dropped silently, including any error the call
             // raised, so a caller that needs to see failures must subscribe before starting the
             // call.
-            if ((this.aDpVLXZcWh != null)) {
+            if ((this.getNextWordUserCompleted != null)) {
                 // The state passed by ClientBase is always its InvokeAsyncCompletedEventArgs,
                 // holding the results array from the OnEnd method plus error, cancellation and
                 // user state.
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.aDpVLXZcWh(this, new GetNextWordUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getNextWordUserCompleted(this, new GetNextWordUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -138,9 +138,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnSetWordUserBellCompleted(object state) {
             // With no subscriber any error from the call is dropped silently.
-            if ((this.Ln5VRtUyZh != null)) {
+            if ((this.setWordUserBellCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Ln5VRtUyZh(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.setWordUserBellCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

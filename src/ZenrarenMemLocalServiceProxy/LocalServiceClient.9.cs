@@ -116,11 +116,11 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnLockMemberCompleted(object state) {
-            if ((this.uRCV3yMhj6 != null)) {
+            if ((this.lockMemberCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
                 // Only error, cancellation and user state are passed on, because LockMember
                 // returns nothing.
-                this.uRCV3yMhj6(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.lockMemberCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnUnlockMemberCompleted(object state) {
-            if ((this.bqFV8IwcVw != null)) {
+            if ((this.unlockMemberCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bqFV8IwcVw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.unlockMemberCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         /// OnEndGetSiteMemberStatus.
         /// </summary>
         private void OnGetSiteMemberStatusCompleted(object state) {
-            if ((this.d7KVSbfhkr != null)) {
+            if ((this.getSiteMemberStatusCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.d7KVSbfhkr(this, new GetSiteMemberStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSiteMemberStatusCompleted(this, new GetSiteMemberStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         /// The Results array holds the boxed DateTime at index 0.
         /// </summary>
         private void OnGetServerDateTimeCompleted(object state) {
-            if ((this.cE3VnFyQi9 != null)) {
+            if ((this.getServerDateTimeCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.cE3VnFyQi9(this, new GetServerDateTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getServerDateTimeCompleted(this, new GetServerDateTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         /// A null check on the event lets calls run with no subscriber; any error is then lost.
         /// </summary>
         private void OnInitAccessGateCompleted(object state) {
-            if ((this.U8FVjTJaJ7 != null)) {
+            if ((this.initAccessGateCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.U8FVjTJaJ7(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.initAccessGateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -413,9 +413,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnOpenAccessGateCompleted(object state) {
-            if ((this.QQWV28grUd != null)) {
+            if ((this.openAccessGateCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QQWV28grUd(this, new OpenAccessGateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.openAccessGateCompleted(this, new OpenAccessGateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnManualOperateGateCompleted(object state) {
-            if ((this.CgTVwYlH8I != null)) {
+            if ((this.manualOperateGateCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgTVwYlH8I(this, new ManualOperateGateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.manualOperateGateCompleted(this, new ManualOperateGateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -570,9 +570,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         /// OnEndMakeAccessGateQrData.
         /// </summary>
         private void OnMakeAccessGateQrDataCompleted(object state) {
-            if ((this.bQEVtSmWLC != null)) {
+            if ((this.makeAccessGateQrDataCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bQEVtSmWLC(this, new MakeAccessGateQrDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.makeAccessGateQrDataCompleted(this, new MakeAccessGateQrDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -657,9 +657,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnOperateLightsDeviceCompleted(object state) {
-            if ((this.FJ9VdT0Ws4 != null)) {
+            if ((this.operateLightsDeviceCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.FJ9VdT0Ws4(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.operateLightsDeviceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -709,9 +709,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnSetBussinessTimeCompleted(object state) {
-            if ((this.DBRVHyFITd != null)) {
+            if ((this.setBussinessTimeCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DBRVHyFITd(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.setBussinessTimeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -760,9 +760,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnGetGoodsInventoryCompleted(object state) {
-            if ((this.jg2VO9Rg1M != null)) {
+            if ((this.getGoodsInventoryCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.jg2VO9Rg1M(this, new GetGoodsInventoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getGoodsInventoryCompleted(this, new GetGoodsInventoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -808,9 +808,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnInitAudoDeviceCompleted(object state) {
-            if ((this.PiCVE76E7V != null)) {
+            if ((this.initAudoDeviceCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.PiCVE76E7V(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.initAudoDeviceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -856,9 +856,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnSendAudioDeviceDataCompleted(object state) {
-            if ((this.jZ7V5EincY != null)) {
+            if ((this.sendAudioDeviceDataCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.jZ7V5EincY(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.sendAudioDeviceDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -906,9 +906,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnGetAudioDeviceOnLineStateCompleted(object state) {
-            if ((this.l81VUcMfXN != null)) {
+            if ((this.getAudioDeviceOnLineStateCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.l81VUcMfXN(this, new GetAudioDeviceOnLineStateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAudioDeviceOnLineStateCompleted(this, new GetAudioDeviceOnLineStateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -956,9 +956,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnGetAllAudoDeviceStateCompleted(object state) {
-            if ((this.dSeVeqnOKl != null)) {
+            if ((this.getAllAudoDeviceStateCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.dSeVeqnOKl(this, new GetAllAudoDeviceStateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAllAudoDeviceStateCompleted(this, new GetAllAudoDeviceStateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -1007,9 +1007,9 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         }
         
         private void OnGetDataUpdateStatusCompleted(object state) {
-            if ((this.mO1Vvp0Py4 != null)) {
+            if ((this.getDataUpdateStatusCompleted != null)) {
                 System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ILocalService>.InvokeAsyncCompletedEventArgs)(state));
-                this.mO1Vvp0Py4(this, new GetDataUpdateStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getDataUpdateStatusCompleted(this, new GetDataUpdateStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -340,71 +340,71 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         private System.Threading.SendOrPostCallback onBillOperateOpenFileCompletedDelegate;
         
-        private System.EventHandler<LoginServerCompletedEventArgs> b8SVMnKOYD;
+        private System.EventHandler<LoginServerCompletedEventArgs> loginServerCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> aU2VVHIhrs;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> logoutServerCompleted;
         
-        private System.EventHandler<KeepLiveToServerCompletedEventArgs> IMIVcJRZjN;
+        private System.EventHandler<KeepLiveToServerCompletedEventArgs> keepLiveToServerCompleted;
         
-        private System.EventHandler<GetOnlineClientCompletedEventArgs> BMLVNdVA2N;
+        private System.EventHandler<GetOnlineClientCompletedEventArgs> getOnlineClientCompleted;
         
-        private System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> V57VIX8RcC;
+        private System.EventHandler<AddShopToZenrarenCloudCompletedEventArgs> addShopToZenrarenCloudCompleted;
         
-        private System.EventHandler<BingdingShopInfoCompletedEventArgs> DCfVhlU47I;
+        private System.EventHandler<BingdingShopInfoCompletedEventArgs> bingdingShopInfoCompleted;
         
-        private System.EventHandler<RemoveBingdingShopCompletedEventArgs> RR1VoGsB9l;
+        private System.EventHandler<RemoveBingdingShopCompletedEventArgs> removeBingdingShopCompleted;
         
-        private System.EventHandler<GetTimeCompletedEventArgs> R9lV1I7SIW;
+        private System.EventHandler<GetTimeCompletedEventArgs> getTimeCompleted;
         
-        private System.EventHandler<GetShopAgentInfoCompletedEventArgs> FskVf7rYSq;
+        private System.EventHandler<GetShopAgentInfoCompletedEventArgs> getShopAgentInfoCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eb3VJ9HkcP;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> getShopInfoCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fGmV0GJkle;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> startCheckShopStatusCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bsuVKZUk1p;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> openTableCompleted;
         
-        private System.EventHandler<GetCurrentUserWorkCompletedEventArgs> TNtVxKhBG3;
+        private System.EventHandler<GetCurrentUserWorkCompletedEventArgs> getCurrentUserWorkCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> E31V4LwB0K;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> startCurrentUserWorkCompleted;
         
-        private System.EventHandler<GetServerWordUserSortCompletedEventArgs> dIMVsJqMMI;
+        private System.EventHandler<GetServerWordUserSortCompletedEventArgs> getServerWordUserSortCompleted;
         
-        private System.EventHandler<GetNextWordUserCompletedEventArgs> aDpVLXZcWh;
+        private System.EventHandler<GetNextWordUserCompletedEventArgs> getNextWordUserCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Ln5VRtUyZh;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> setWordUserBellCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> uRCV3yMhj6;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> lockMemberCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bqFV8IwcVw;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> unlockMemberCompleted;
         
-        private System.EventHandler<GetSiteMemberStatusCompletedEventArgs> d7KVSbfhkr;
+        private System.EventHandler<GetSiteMemberStatusCompletedEventArgs> getSiteMemberStatusCompleted;
         
-        private System.EventHandler<GetServerDateTimeCompletedEventArgs> cE3VnFyQi9;
+        private System.EventHandler<GetServerDateTimeCompletedEventArgs> getServerDateTimeCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> U8FVjTJaJ7;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> initAccessGateCompleted;
         
-        private System.EventHandler<OpenAccessGateCompletedEventArgs> QQWV28grUd;
+        private System.EventHandler<OpenAccessGateCompletedEventArgs> openAccessGateCompleted;
         
-        private System.EventHandler<ManualOperateGateCompletedEventArgs> CgTVwYlH8I;
+        private System.EventHandler<ManualOperateGateCompletedEventArgs> manualOperateGateCompleted;
         
-        private System.EventHandler<MakeAccessGateQrDataCompletedEventArgs> bQEVtSmWLC;
+        private System.EventHandler<MakeAccessGateQrDataCompletedEventArgs> makeAccessGateQrDataCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> FJ9VdT0Ws4;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> operateLightsDeviceCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DBRVHyFITd;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> setBussinessTimeCompleted;
         
-        private System.EventHandler<GetGoodsInventoryCompletedEventArgs> jg2VO9Rg1M;
+        private System.EventHandler<GetGoodsInventoryCompletedEventArgs> getGoodsInventoryCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> PiCVE76E7V;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> initAudoDeviceCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> jZ7V5EincY;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> sendAudioDeviceDataCompleted;
         
-        private System.EventHandler<GetAudioDeviceOnLineStateCompletedEventArgs> l81VUcMfXN;
+        private System.EventHandler<GetAudioDeviceOnLineStateCompletedEventArgs> getAudioDeviceOnLineStateCompleted;
         
-        private System.EventHandler<GetAllAudoDeviceStateCompletedEventArgs> dSeVeqnOKl;
+        private System.EventHandler<GetAllAudoDeviceStateCompletedEventArgs> getAllAudoDeviceStateCompleted;
         
-        private System.EventHandler<GetDataUpdateStatusCompletedEventArgs> mO1Vvp0Py4;
+        private System.EventHandler<GetDataUpdateStatusCompletedEventArgs> getDataUpdateStatusCompleted;
         
         private System.EventHandler<GetServerDeviceInfoCompletedEventArgs> getServerDeviceInfoCompleted;
         
@@ -414,23 +414,17 @@ namespace QuaviNex.ZenrarenMemLocalServiceProxy {
         
         private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> startVendingMachineServiceCompleted;
         
-        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate AjuMGf1NVf;
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginStartCheckWebSystemStatusDelegate;
         
-        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate oY2MuIv9Mb;
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndStartCheckWebSystemStatusDelegate;
         
-        private System.Threading.SendOrPostCallback h2kMzvBTlx;
+        private System.Threading.SendOrPostCallback onStartCheckWebSystemStatusCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate QiNVkZUxRD;
+        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginStartVendingMachineServiceDelegate;
         
-        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate axGVrQbr0C;
+        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate onEndStartVendingMachineServiceDelegate;
         
-        private System.Threading.SendOrPostCallback kVZV600OMS;
-        
-        private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate xJ6VBOMsMg;
-        
-        private System.ServiceModel.ClientBase<ILocalService>.EndOperationDelegate OFxVCP2kLD;
-        
-        private System.Threading.SendOrPostCallback k6xVXwTdtG;
+        private System.Threading.SendOrPostCallback onStartVendingMachineServiceCompletedDelegate;
         
         private System.ServiceModel.ClientBase<ILocalService>.BeginOperationDelegate onBeginLogoutServerDelegate;
         
