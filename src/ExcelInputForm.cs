@@ -109,12 +109,12 @@ namespace QuaviNex
             {
                 try
                 {
-                    (sheetsCbx).Items.Clear();
-                    (FileNameTxt).Text = openFileDialog1.FileName;
+                    sheetsCbx.Items.Clear();
+                    FileNameTxt.Text = openFileDialog1.FileName;
                     // Opened read-only, so a workbook that another program holds open for editing
                     // can usually still be read; any open failure lands in the catch below and
                     // shows the message box.
-                    using (SpreadsheetDocument document = SpreadsheetDocument.Open((FileNameTxt).Text, false))
+                    using (SpreadsheetDocument document = SpreadsheetDocument.Open(FileNameTxt.Text, false))
                     {
                         // Retrieve a reference to the workbook part.
                         WorkbookPart workbookPart = document.WorkbookPart;
@@ -131,20 +131,20 @@ namespace QuaviNex
                             {
                                 if (attr.LocalName.ToLower() == "name")
                                 {
-                                    (sheetsCbx).Items.Add(attr.Value);
+                                    sheetsCbx.Items.Add(attr.Value);
                                     break;
                                 }
                             }
                         }
                     }
 
-                    (sheetsCbx).SelectedIndex = 0;
-                    (runBtn).Enabled = true;
+                    sheetsCbx.SelectedIndex = 0;
+                    runBtn.Enabled = true;
                 }
                 catch (System.Exception ex)
                 {
                     Console.WriteLine("SelectFileBtn_Click(...) - ex.Message = {0}, ex = {1}", ex.Message, ex);
-                    System.Windows.Forms.MessageBox.Show(("文件打开失败，文件破坏或被占用。")
+                    System.Windows.Forms.MessageBox.Show("文件打开失败，文件破坏或被占用。"
     , "错误"
     , System.Windows.Forms.MessageBoxButtons.OK
     , System.Windows.Forms.MessageBoxIcon.Hand);
@@ -163,20 +163,20 @@ namespace QuaviNex
         {
             try
             {
-                using (SpreadsheetDocument document = SpreadsheetDocument.Open((FileNameTxt).Text, false))
+                using (SpreadsheetDocument document = SpreadsheetDocument.Open(FileNameTxt.Text, false))
                 {
                     // The highest row number in the sheet XML, so blank rows that have no element
                     // still count and the end row reaches the last used row.
-                    int rowCounts = (int)OpenXmlHelper.GetWorksheet(document, (sheetsCbx).Text).Descendants<Row>().Select(r => r.RowIndex?.Value ?? 0u).DefaultIfEmpty(0u).Max();
+                    int rowCounts = (int)OpenXmlHelper.GetWorksheet(document, sheetsCbx.Text).Descendants<Row>().Select(r => r.RowIndex?.Value ?? 0u).DefaultIfEmpty(0u).Max();
 
-                    (endRow).Value = rowCounts;
-                    (endRow).MaxValue = rowCounts;
+                    endRow.Value = rowCounts;
+                    endRow.MaxValue = rowCounts;
                 }
             }
             catch (System.Exception ex)
             {
                 Console.WriteLine("sheetsCbx_SelectedIndexChanged(...) - ex.Message = {0}, ex = {1}", ex.Message, ex);
-                System.Windows.Forms.MessageBox.Show(("文件打开失败，文件破坏或被占用。")
+                System.Windows.Forms.MessageBox.Show("文件打开失败，文件破坏或被占用。"
     , "错误"
     , System.Windows.Forms.MessageBoxButtons.OK
     , System.Windows.Forms.MessageBoxIcon.Hand);
@@ -200,19 +200,19 @@ namespace QuaviNex
         {
             try
             {
-                using (SpreadsheetDocument document = SpreadsheetDocument.Open((FileNameTxt).Text, false))
+                using (SpreadsheetDocument document = SpreadsheetDocument.Open(FileNameTxt.Text, false))
                 {
                     // Same work as sheetsCbx_SelectedIndexChanged; a single selection raises both
                     // events, so the file is opened and counted twice.
-                    int rowCounts = (int)OpenXmlHelper.GetWorksheet(document, (sheetsCbx).Text).Descendants<Row>().Select(r => r.RowIndex?.Value ?? 0u).DefaultIfEmpty(0u).Max();
-                    (endRow).Value = rowCounts;
-                    (endRow).MaxValue = rowCounts;
+                    int rowCounts = (int)OpenXmlHelper.GetWorksheet(document, sheetsCbx.Text).Descendants<Row>().Select(r => r.RowIndex?.Value ?? 0u).DefaultIfEmpty(0u).Max();
+                    endRow.Value = rowCounts;
+                    endRow.MaxValue = rowCounts;
                 }
             }
             catch (System.Exception ex)
             {
                 Console.WriteLine("sheetsCbx_SelectedValueChanged(...) - ex.Message = {0}, ex = {1}", ex.Message, ex);
-                System.Windows.Forms.MessageBox.Show(("文件打开失败，文件破坏或被占用。")
+                System.Windows.Forms.MessageBox.Show("文件打开失败，文件破坏或被占用。"
     , "错误"
     , System.Windows.Forms.MessageBoxButtons.OK
     , System.Windows.Forms.MessageBoxIcon.Hand);
@@ -227,16 +227,16 @@ namespace QuaviNex
         {
             // All three must be non-blank; with no file chosen, no sheet selected or no table
             // name, the click does nothing and the button state is untouched.
-            if ((FileNameTxt).Text.Trim() != "" && (sheetsCbx).Text.Trim() != "" && _TableName.Trim() != "")
+            if (FileNameTxt.Text.Trim() != "" && sheetsCbx.Text.Trim() != "" && _TableName.Trim() != "")
             {
-                (runBtn).Enabled = false;
+                runBtn.Enabled = false;
                 try
                 {
                     // The configuration is looked up by upper-case table name and each entry is
                     // expected to map field keys to FieldInfoClass objects; a table with no entry
                     // gives null, which makes BuildInsertSql return an empty string and
                     // readExcelDataWriteToDB skip the loop after clearing the log.
-                    Hashtable h = (Hashtable)(ExcelOperation.readCodeDataXML())[_TableName.ToUpper()];
+                    Hashtable h = (Hashtable)ExcelOperation.readCodeDataXML()[_TableName.ToUpper()];
                     // 组织Insert语句
                     string CommandText = BuildInsertSql(h);
                     readExcelDataWriteToDB(h, CommandText);
@@ -246,7 +246,7 @@ namespace QuaviNex
                     Console.WriteLine("runBtn_Click(...) - ex.Message = {0}, ex = {1}", ex.Message, ex);
                     logRichTxt.Text = (logRichTxt.Text + ("\r" + "【错误】数据导入失败，错误原因：" + ex.Message));
                 }
-                (runBtn).Enabled = true;
+                runBtn.Enabled = true;
             }
         }
 
@@ -321,7 +321,7 @@ namespace QuaviNex
                 chars.Insert(0, ((char)(index % 26 + 65)).ToString());
                 // Removes the digit just emitted and moves to the next base-26 place; the loop
                 // ends once nothing is left.
-                index = (int)((index - index % 26) / 26);
+                index = (index - index % 26) / 26;
             } while (index > 0);
             return String.Join(string.Empty, chars.ToArray());
         }
@@ -335,9 +335,9 @@ namespace QuaviNex
             // 占位符
             string s = "";
             // 清除Log内容
-            (logRichTxt).Text = "";
-            (progressBarX1).Value = 0;
-            (progressBarX1).Text = "准备";
+            logRichTxt.Text = "";
+            progressBarX1.Value = 0;
+            progressBarX1.Text = "准备";
 
             // An empty sSql still passes this check, so only a null configuration or a null
             // statement stops the run.
@@ -346,11 +346,11 @@ namespace QuaviNex
                 try
                 {
                     // Open the document as read-only.
-                    using (SpreadsheetDocument document = SpreadsheetDocument.Open((FileNameTxt).Text, false))
+                    using (SpreadsheetDocument document = SpreadsheetDocument.Open(FileNameTxt.Text, false))
                     {
                         // All Row elements of the selected sheet are read once into a list and
                         // then searched per row number inside the loop.
-                        List<Row> rows = OpenXmlHelper.GetWorksheet(document, (sheetsCbx).Text).Descendants<Row>().ToList();
+                        List<Row> rows = OpenXmlHelper.GetWorksheet(document, sheetsCbx.Text).Descendants<Row>().ToList();
                         SharedStringTablePart sharedStringTable = OpenXmlHelper.GetSharedStringTable(document);
                         try
                         {
@@ -358,14 +358,14 @@ namespace QuaviNex
                             // each row lines up with the n-th configured column.
                             ArrayList al = new ArrayList(h.Keys);
                             al.Sort();
-                            (progressBarX1).Minimum = 0;
-                            (progressBarX1).Maximum = (endRow).Value - (startRow).Value + 1;
-                            (progressBarX1).Text = "开始导入数据，请稍候...";
+                            progressBarX1.Minimum = 0;
+                            progressBarX1.Maximum = endRow.Value - startRow.Value + 1;
+                            progressBarX1.Text = "开始导入数据，请稍候...";
                             // Both bounds are inclusive. Any exception raised while building
                             // values, such as an unparsable number, escapes this loop to the catch
                             // below, so later rows are not processed, the form stays open and only
                             // the message is logged.
-                            for (int i = (startRow).Value; i <= (endRow).Value; i++)
+                            for (int i = startRow.Value; i <= endRow.Value; i++)
                             {
                                 s = "";
                                 foreach (string key in al)
@@ -404,7 +404,7 @@ namespace QuaviNex
                                             case "#guid":
                                                 // The "N" format gives 32 hex digits with no
                                                 // hyphens, and a new one is made for each row.
-                                                val = (System.Guid.NewGuid()).ToString("N");
+                                                val = System.Guid.NewGuid().ToString("N");
                                                 break;
                                             case "#workid":
                                                 val = _WorkID;
@@ -549,7 +549,7 @@ namespace QuaviNex
                                             }
                                             else
                                             {
-                                                val = (double.Parse(val)).ToString("f2");
+                                                val = double.Parse(val).ToString("f2");
                                             }
                                             if (s == "")
                                             {
@@ -589,8 +589,8 @@ namespace QuaviNex
                                 // Progress counts rows done: with startRow 3 and endRow 12 the
                                 // maximum is 10, and at row 7 the value is 5 and the text reads (5
                                 // * 100) / 10 = 50%. Integer division rounds the percentage down.
-                                progressBarX1.Value = i - (startRow.Value) + 1;
-                                progressBarX1.Text = ("数据导入进度：" + (((i - startRow.Value + 1) * 100 / (endRow.Value - (startRow.Value) + 1)))
+                                progressBarX1.Value = i - startRow.Value + 1;
+                                progressBarX1.Text = ("数据导入进度：" + (((i - startRow.Value + 1) * 100 / (endRow.Value - startRow.Value + 1)))
                             .ToString() + "%");
                             }
                             // Reached only when every row finished without an exception, which is
