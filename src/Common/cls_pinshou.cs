@@ -96,7 +96,7 @@ namespace QuaviNex.Common
                     // Combines the two bytes into one big-endian code. For example, bytes 200 and
                     // 10 give (200 << 8) + 10 = 51210.
                     int k = (i << 8) + j;
-                    int[] array = new int[]
+                    int[] letterStarts = new int[]
 				 {
 					 45217,
 					 45253,
@@ -135,9 +135,9 @@ namespace QuaviNex.Common
                         int m = 55290;
                         if (i != 25)
                         {
-                            m = (int)array[i + 1];
+                            m = letterStarts[i + 1];
                         }
-                        int n = (int)array[i];
+                        int n = letterStarts[i];
                         if (n <= k && k < m)
                         {
                             pyStr = System.Text.Encoding.Default.GetString(new byte[]
