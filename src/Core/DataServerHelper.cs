@@ -32,7 +32,7 @@ namespace QuaviNex.Core
                 BasicHttpBinding basicHttpBinding = new BasicHttpBinding();
                 basicHttpBinding.Security.Mode = BasicHttpSecurityMode.None;
                 basicHttpBinding.MessageEncoding = WSMessageEncoding.Mtom;
-                basicHttpBinding.MaxReceivedMessageSize = 2147483647L;
+                basicHttpBinding.MaxReceivedMessageSize = int.MaxValue;
                 basicHttpBinding.ReceiveTimeout = new TimeSpan(0, 10, 0);
                 basicHttpBinding.OpenTimeout = new TimeSpan(0, 10, 0);
                 basicHttpBinding.SendTimeout = new TimeSpan(0, 10, 0);
@@ -66,8 +66,7 @@ namespace QuaviNex.Core
                 // still cleaned.
                 if (files != null && files.Length != 0)
                 {
-                    string[] array = files;
-                    foreach (string fi in array)
+                    foreach (string fi in files)
                     {
                         FileInfo fileInfo = new FileInfo(fi);
                         if (fileInfo != null && fileInfo.LastWriteTime.AddDays(iKeepDays) < DateTime.Now)
@@ -88,20 +87,19 @@ namespace QuaviNex.Core
             }
             try
             {
-                string[] files2 = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "Host"));
-                if (files2 == null || files2.Length == 0)
+                string[] hostFiles = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "Host"));
+                if (hostFiles == null || hostFiles.Length == 0)
                 {
                     return;
                 }
-                string[] array = files2;
-                foreach (string fi2 in array)
+                foreach (string fi in hostFiles)
                 {
-                    FileInfo fileInfo2 = new FileInfo(fi2);
-                    if (fileInfo2 != null && fileInfo2.LastWriteTime.AddDays(iKeepDays) < DateTime.Now)
+                    FileInfo fileInfo = new FileInfo(fi);
+                    if (fileInfo != null && fileInfo.LastWriteTime.AddDays(iKeepDays) < DateTime.Now)
                     {
                         try
                         {
-                            File.Delete(fi2);
+                            File.Delete(fi);
                         }
                         catch
                         {
@@ -125,11 +123,11 @@ namespace QuaviNex.Core
                 if (IServer != null)
                 {
                     DateTime serverDateTime = IServer.GetServerDateTime();
-                    string text = serverDateTime.ToString("yyyy-MM-dd HH:mm:ss");
-                    string text2 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                    if (text != text2)
+                    string serverTime = serverDateTime.ToString("yyyy-MM-dd HH:mm:ss");
+                    string localTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    if (serverTime != localTime)
                     {
-                        SystemTimeHelper.SetLocalTimeByStr(text);
+                        SystemTimeHelper.SetLocalTimeByStr(serverTime);
                     }
                 }
             }
@@ -146,38 +144,37 @@ namespace QuaviNex.Core
         {
             try
             {
-                System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> tempFolders = new System.Collections.Generic.List<string>();
                 string path = Path.Combine(Path.GetTempPath(), "tzxtemp");
-                System.Collections.Generic.List<string> list2 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> tempFiles = new System.Collections.Generic.List<string>();
                 DirectoryInfo directoryInfo = new DirectoryInfo(path);
                 DirectoryInfo[] directories = directoryInfo.GetDirectories();
                 if (directories != null && directories.Length != 0)
                 {
-                    DirectoryInfo[] array = directories;
-                    foreach (DirectoryInfo directoryInfo2 in array)
+                    foreach (DirectoryInfo folder in directories)
                     {
-                        string[] files = Directory.GetFiles(directoryInfo2.FullName);
+                        string[] files = Directory.GetFiles(folder.FullName);
                         if (files != null && files.Length != 0)
                         {
-                            list2.AddRange(files.ToList());
+                            tempFiles.AddRange(files.ToList());
                         }
-                        list.Add(directoryInfo2.FullName);
+                        tempFolders.Add(folder.FullName);
                     }
                 }
-                string[] files2 = Directory.GetFiles(path);
-                if (files2 != null && files2.Length != 0)
+                string[] topFiles = Directory.GetFiles(path);
+                if (topFiles != null && topFiles.Length != 0)
                 {
-                    list2.AddRange(files2.ToList());
+                    tempFiles.AddRange(topFiles.ToList());
                 }
-                if (list2 == null || list2.Count == 0)
+                if (tempFiles == null || tempFiles.Count == 0)
                 {
-                    if (list != null)
+                    if (tempFolders != null)
                     {
-                        foreach (string path2 in list)
+                        foreach (string folderPath in tempFolders)
                         {
                             try
                             {
-                                Directory.Delete(path2);
+                                Directory.Delete(folderPath);
                             }
                             catch
                             {
@@ -186,7 +183,7 @@ namespace QuaviNex.Core
                     }
                     return;
                 }
-                foreach (string fi in list2)
+                foreach (string fi in tempFiles)
                 {
                     try
                     {
