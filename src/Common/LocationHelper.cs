@@ -19,14 +19,8 @@ namespace QuaviNex.Common
 			string text = "";
 			if (!geoCoordinateWatcher.Position.Location.IsUnknown)
 			{
-				text = string.Concat(new string[]
-				{
-					"东经:",
-					geoCoordinateWatcher.Position.Location.Longitude.ToString(),
-					" 北纬:",
-					geoCoordinateWatcher.Position.Location.Latitude.ToString(),
-					"\n"
-				});
+				text = "东经:" + geoCoordinateWatcher.Position.Location.Longitude.ToString()
+					+ " 北纬:" + geoCoordinateWatcher.Position.Location.Latitude.ToString() + "\n";
 				result = true;
 				LocationHelper.Latitude = geoCoordinateWatcher.Position.Location.Latitude;
 				LocationHelper.Longitude = geoCoordinateWatcher.Position.Location.Longitude;

@@ -328,10 +328,10 @@ namespace QuaviNex.Mosquitto
             LogHelper.WriteInfoLog(typeof(MosquittoClient), "Subscribe: " + result);
 
             // 订阅主题
-            int num = 0;
+            int mid = 0;
             // The number passed by reference is discarded; confirmation of the subscription comes
             // back through mqtt_OnSubscribe, which was attached before this call.
-            mqtt.Subscribe(ref num, arguments.Topic, arguments.Qos);
+            mqtt.Subscribe(ref mid, arguments.Topic, arguments.Qos);
         }
 
 
