@@ -25,7 +25,7 @@ namespace QuaviNex.Common
         private string musicFile;
 
         [DllImport("winmm.dll")]
-        private static extern int mciSendString(string p0, StringBuilder p1, int p2, IntPtr p3);
+        private static extern int mciSendString(string command, StringBuilder returnString, int returnLength, IntPtr callbackHandle);
         private static IntPtr musicHandle = IntPtr.Zero;
 
         /// <summary>
